@@ -22,6 +22,26 @@ namespace BRATAFEN.BL.Common.Classes
         NilOrEmpty
     }
 
+    public enum BooleanFilterMethod
+    {
+        Nil = 1,
+        NotNil = 2,
+        True = 3,
+        False = 4
+    }
+
+    public enum NumberFilterMethod
+    {
+        Nil = 1,
+        NotNil = 2,
+        Eq = 3,
+        NotEq,
+        Less,
+        LessOrEq,
+        Greater,
+        GreaterOrEq
+    }
+
     public enum SortOrder
     {
         Asc = 1,
@@ -74,6 +94,7 @@ namespace BRATAFEN.BL.Common.Classes
         /// number.
         /// </summary>
         BRATAFEN,
-        AD = 2
+        AD = 2,
+        Manual = BRATAFEN
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using static BRATAFEN.BL.Common.Classes.OT;
+using BRATAFEN.BL.Common.Classes.OT;
 
 namespace BRATAFEN.BL.Common.Classes
 {

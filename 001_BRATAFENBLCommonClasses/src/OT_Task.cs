@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BRATAFEN.BL.Common.Classes.OT;
+using BRATAFEN.BL.Common.Classes.OT;
 
 namespace BRATAFEN.BL.Common.Classes
 {

@@ -51,7 +51,17 @@ namespace BRATAFEN.BL.Common.Classes
         /// <summary>
         /// None
         /// </summary>
-        None
+        None,
+        NoRelative = None,
+        Today = Current,
+        ThisWeek = Current,
+        ThisMonth = Current,
+        ThisYear = Current,
+        Yesterday = Previous,
+        LastWeek = Previous,
+        LastMonth = Previous,
+        LastYear = Previous,
+        LastSevenDayPeriods = -3
     }
 
     /// <summary>

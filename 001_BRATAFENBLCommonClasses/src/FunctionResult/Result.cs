@@ -130,4 +130,37 @@ namespace BRATAFEN.BL.Common.Classes.FunctionResult
             return new Result<T>(isSuccess: false, value: value, message: message);
         }
     }
+
+    /// <summary>
+    /// Result without function data, used as a container that collects failed results.
+    /// </summary>
+    public sealed class Result : AbstractResult
+    {
+        private Result(bool isSuccess, string message) : base(isSuccess, message)
+        {
+        }
+
+        /// <summary>
+        /// Attaches another IResult instance as innerResult; null is ignored.
+        /// </summary>
+        public Result Attach(IResult innerResult)
+        {
+            if (innerResult != null)
+            {
+                InnerResults.Add(innerResult);
+            }
+
+            return this;
+        }
+
+        public static Result GetSuccess(string message = null)
+        {
+            return new Result(isSuccess: true, message: message);
+        }
+
+        public static Result GetError(string message = null)
+        {
+            return new Result(isSuccess: false, message: message);
+        }
+    }
 }

@@ -10,6 +10,7 @@ namespace BRATAFEN.BL.Common.Classes.OT
         /// start at 1.
         /// </summary>
         None = 0,
+        Null = None,
         /// <summary>
         /// Дата
         /// </summary>

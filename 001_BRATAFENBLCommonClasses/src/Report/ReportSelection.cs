@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Settings = BRATAFEN.BL.Reports.Entity.Settings;
 
 namespace BRATAFEN.BL.Common.Classes.Report
 {

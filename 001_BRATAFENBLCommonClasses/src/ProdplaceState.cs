@@ -1,0 +1,7 @@
+namespace BRATAFEN.BL.Common.Classes
+{
+    public enum ProdplaceState
+    {
+        Unknown = 0
+    }
+}
