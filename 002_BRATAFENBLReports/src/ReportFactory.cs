@@ -16,6 +16,8 @@ namespace BRATAFEN.BL.Reports
     using BRATAFEN.Data;
     using BRATAFEN.Data.Managers;
 
+    using Settings = BRATAFEN.BL.Reports.Entity.Settings;
+
     public class ReportFactory
     {
         private Translation.ITranslator globalizationService = null;

@@ -10,6 +10,7 @@ using BRATAFEN.BL.Common.Classes.Report;
 using BRATAFEN.BL.Reports.DataSource;
 using BRATAFEN.BL.Reports.Services;
 using Translation;
+using Color = System.Drawing.Color;
 
 namespace BRATAFEN.BL.Reports.Layouts.Standard
 {

@@ -1,7 +1,6 @@
 #region
 
 using BRATAFEN.BL.Common.Classes.Report;
-using BRATAFEN.BL.Reports.CalculatedFields.Components.Calculators;
 using BRATAFEN.BL.Reports.DataSource;
 using BRATAFEN.BL.Reports.Layouts;
 using BRATAFEN.BL.Reports.Services;
@@ -11,11 +10,7 @@ using System.Collections.Generic;
 using DevExpress.Utils;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using BRATAFEN.BL.Reports.Components.Scales;
 using Translation;
-using BRATAFEN.Data.Services.Response;
-using BRATAFEN.BL.Reports.CalculatedFields.Components;
-using BRATAFEN.BL.Reports.Components.Helpers;
 using DevExpress.XtraCharts;
 
 #endregion

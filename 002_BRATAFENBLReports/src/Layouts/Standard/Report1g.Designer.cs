@@ -266,7 +266,7 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard {
 			Detail.Name = "Detail";
 			Detail.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
 			Detail.SortFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-			new DevExpress.XtraReports.UI.GroupField("SortOrderNo", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+			new DevExpress.XtraReports.UI.GroupField("CustomSortOrder", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 			// 
 			// dttypeChart
 			// 

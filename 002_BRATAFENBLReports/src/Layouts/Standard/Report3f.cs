@@ -1,9 +1,7 @@
 using System.Drawing.Printing;
-using ASLClient.TableCEP;
 using DevExpress.XtraReports.UI;
 using BRATAFEN.BL.Common.Extensions;
 using BRATAFEN.BL.Reports.DataSource;
-using BRATAFEN.BL.Reports.Helpers.Label;
 using BRATAFEN.BL.Reports.Services;
 
 namespace BRATAFEN.BL.Reports.Layouts.Standard
