@@ -1,9 +1,6 @@
 using ASLClient.Entities;
 using NodaTime;
 using BRATAFEN.BL.Common.Classes;
-using BRATAFEN.BL.Common.Strings;
-using BRATAFEN.BL.DataSystemManagement;
-using BRATAFEN.BL.Reports.DataSource.Data;
 using BRATAFEN.BL.Reports.Extension;
 using System.Collections.Generic;
 using System.Linq;

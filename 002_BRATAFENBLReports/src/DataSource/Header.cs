@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using ASLClient.Entities;
-using ASLClient.Entities.PropertyValues;
 using BRATAFEN.BL.Common.Classes;
 using System.Drawing;
-using BRATAFEN.BL.Reports.Common;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

@@ -1,7 +1,5 @@
 using BRATAFEN.BL.Common.Classes;
 using BRATAFEN.BL.Common.Extensions;
-using BRATAFEN.BL.Common.Strings;
-using BRATAFEN.BL.Reports.Utils.HelpingClasses;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

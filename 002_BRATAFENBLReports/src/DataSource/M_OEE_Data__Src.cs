@@ -3,10 +3,8 @@ using BRATAFEN.BL.Common.Classes;
 using BRATAFEN.BL.Common.Extensions;
 using BRATAFEN.BL.Reports.Entity;
 using BRATAFEN.Data;
-using BRATAFEN.Shared;
 using System;
 using System.Collections.Generic;
-using static BRATAFEN.BL.Common.Constants;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

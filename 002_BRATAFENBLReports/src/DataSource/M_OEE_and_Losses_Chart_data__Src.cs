@@ -1,10 +1,4 @@
 using BRATAFEN.BL.Common.Classes;
-using BRATAFEN.BL.Common.Strings;
-using BRATAFEN.BL.DataSystemManagement;
-using BRATAFEN.BL.DTO;
-using BRATAFEN.BL.Reports.DataSource.Data;
-using BRATAFEN.Data.Entities;
-using BRATAFEN.BL.Common.Properties;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

@@ -1,4 +1,3 @@
-using DevExpress.XtraReports.UI;
 using BRATAFEN.BL.Common.Classes;
 using BRATAFEN.BL.Common.Extensions;
 using System.Collections.Generic;

@@ -16,7 +16,7 @@ namespace BRATAFEN.BL.Reports.DataSource
     /// entityType and narrows them to this id. Aggregating getters return a single entity built
     /// from all matching rows.
     /// </summary>
-    public class Machine_Data__Src
+    public class Machine_Data__Src : IMachineFilterable
     {
         internal SingleDataSource singleDataSource;
         internal ASLClient.Entities.EntityType entityType;

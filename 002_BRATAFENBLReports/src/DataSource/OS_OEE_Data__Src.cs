@@ -1,4 +1,3 @@
-using BRATAFEN.BL.Reports.Data_Structs;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

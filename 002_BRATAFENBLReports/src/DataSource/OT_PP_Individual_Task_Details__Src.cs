@@ -69,7 +69,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             OT_PP_Ots_Tolerance_Status = OT_PP_Ots_Is_Without_Tolerance || OT_PP_Ots_Is_Not_Performed ? "" : OT_PP_Ots_Is_Within_Tolerance ? "c_Yes" : "c_No";
             // Not-performed subtasks report Undefined, whatever result type the subtask itself
             // carries.
-            OT_PP_Ots_Subtask_Result_Type = OT_PP_Ots_Is_Not_Performed ? (int)OT_Subtask_ResultType.Undefined : (int)subtask.ResultType;
+            OT_PP_Ots_Subtask_Result_Type = OT_PP_Ots_Is_Not_Performed ? (int)Common.Classes.OT.SubtaskEntityResultType.None : (int)subtask.ResultType;
             OT_PP_Ots_Subtask_Sequence_No = subtask.SortOrderNo;
         }
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BRATAFEN.BL.Common.Classes;
 using BRATAFEN.BL.Reports.DataSource.Structure.Machines.Operator_Station_Data.OS_Losses_Data;
-using BRATAFEN.Data.Models;
 using ASLClient.Entities;
 using BRATAFEN.BL.Common.Extensions;
 using BRATAFEN.BL.Reports.DataSource.Structure.Machines.Operator_Station_Data.OS_Scraps_Data;

@@ -1,6 +1,5 @@
 using BRATAFEN.BL.Common.Classes;
 using BRATAFEN.BL.Common.Extensions;
-using BRATAFEN.Data.Repository;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using NodaTime;
 using BRATAFEN.BL.Common.Classes;
 using Translation;
-using BRATAFEN.Data.Repository;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BRATAFEN.BL.Common.Classes;
 using BRATAFEN.BL.Common.Extensions;
-using BRATAFEN.BL.Repository;
-using BRATAFEN.Data.Repository;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

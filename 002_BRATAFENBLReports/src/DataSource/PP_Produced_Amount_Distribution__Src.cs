@@ -1,4 +1,3 @@
-using BRATAFEN.BL.Common.Classes.Controls;
 using BRATAFEN.BL.Common.Extensions;
 using System;
 using System.Collections.Generic;

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using NodaTime;
 using BRATAFEN.BL.Common.Classes;
-using BRATAFEN.BL.Common.Classes.Controls;
 using BRATAFEN.BL.Common.Extensions;
 using Translation;
-using BRATAFEN.BL.Common.Essentials;
-using BRATAFEN.BL.Repository;
-using BRATAFEN.Data.Repository;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

@@ -8,14 +8,8 @@ using NodaTime;
 using NodaTime.Text;
 
 using BRATAFEN.BL.Common.Classes;
-using BRATAFEN.BL.Common.Classes.Enums;
 using BRATAFEN.BL.Common.Extensions;
 using BRATAFEN.BL.Reports.Entity;
-using DowntimeTypeBL;
-using DTOMapper;
-using BRATAFEN.Data.ADOConstants;
-using OIKeys = BRATAFEN.Data.ADOConstants.OperatingIntervalColumnsKeys;
-using TranslationService;
 
 namespace BRATAFEN.BL.Reports.DataSource {
     public class S_OEE_Data__Src {

@@ -8,7 +8,6 @@ using BRATAFEN.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
-using static BRATAFEN.BL.Common.Constants;
 
 namespace BRATAFEN.BL.Reports.DataSource
 {

@@ -10,7 +10,7 @@ namespace BRATAFEN.BL.Reports.DataSource.Structure.Machines.Product_Place_Data
     /// </summary>
     public class PP_Subperiod_Data__Src
     {
-        public PP_Subperiod_Data__Src(string ppName, string PeriodNameList, DateTime PeriodStart, DateTime PeriodEnd, PP_OEE_Data__Src oeeData, PP_Losses_Data__Src lossesData, Structure.Machines.Product_Place_Data.PP_Time_Distribution__Src timeData)
+        public PP_Subperiod_Data__Src(string ppName, string PeriodNameList, DateTime PeriodStart, DateTime PeriodEnd, PP_OEE_Data__Src oeeData, PP_Losses_Data__Src lossesData, PP_Time_Distribution__Src timeData)
         {
             this.PP_Subperiod_OEE_Data = oeeData;
             this.PP_Subperiod_Losses_Data = lossesData;
