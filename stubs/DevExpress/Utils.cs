@@ -1,0 +1,36 @@
+// Stand-in for the DevExpress reporting renderer (plain stand-in): DevExpress.Utils, plus the placeholder that makes the
+// DevExpress.XtraReports namespace exist.
+namespace DevExpress.Utils
+{
+    /// <summary>
+    /// A location in report units.
+    /// </summary>
+    public struct PointFloat
+    {
+        public PointFloat(float x, float y)
+        {
+            X = x;
+            Y = y;
+        }
+
+        public float X { get; set; }
+
+        public float Y { get; set; }
+    }
+
+    public enum DefaultBoolean
+    {
+        True,
+        False
+    }
+}
+
+namespace DevExpress.XtraReports
+{
+    /// <summary>
+    /// Placeholder: the layouts import this namespace but use nothing from it.
+    /// </summary>
+    public static class XtraReportsNamespace
+    {
+    }
+}
