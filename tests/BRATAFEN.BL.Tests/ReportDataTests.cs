@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BRATAFEN.BL.Common.Classes;
+using BRATAFEN.BL.Common.Classes.OT;
+using BRATAFEN.BL.Reports.DataSource;
+using Xunit;
+using static BRATAFEN.BL.Tests.ReportData;
+
+namespace BRATAFEN.BL.Tests
+{
+    /// <summary>
+    /// SingleDataSource's roots for machines 1000 and 2000 of department 10 within Day (ReportData),
+    /// and its rules: request mark, StopAskingAsl, period bounds, no selection.
+    /// </summary>
+    [Collection(Database.Collection)]
+    public class ReportDataTests : IDisposable
+    {
+        private readonly string store = Load();
+
+        public void Dispose() => File.Delete(store);
+
+        private SingleDataSource Source() => ReportData.Source(Selection(4027, Day, Machine1, Machine2), store);
+
+        private static double R(double? value) => Math.Round(value.Value, 9);
+
+        /// <summary>A, P and Q of OEE rows as weighted means: by planned, available and estimated production time.</summary>
+        private static (double a, double p, double q) Kpis(IEnumerable<Oee> rows)
+        {
+            double Mean(Func<Oee, double?> kpi, Func<Oee, double> weight) => rows.Sum(o => kpi(o).Value * weight(o)) / rows.Sum(weight);
+            return (Mean(o => o.Availability, o => o.PlanProdTimeInSeconds), Mean(o => o.Performance, o => o.AvailTimeInSeconds),
+                Mean(o => o.Quality, o => o.EstimProdTimeInSeconds));
+        }
+
+        [Fact]
+        public void ProductionPlaceGivesItsMergedOeeAndLosses()
+        {
+            var roots = Source().Production_Place_Data;
+            // The selected machines only, in the order of their names.
+            Assert.Equal(new[] { Machine1, Machine2 }.OrderBy(id => Names[id]), roots.Select(pp => pp.Get_Id()));
+
+            var pp = roots.Single(r => r.Get_Id() == Machine1);
+            var shifts = DayOee[Machine1];
+            var (a, p, q) = Kpis(shifts);
+            double goal = shifts.Sum(o => o.OEEGoal * o.PlanProdTimeInSeconds) / shifts.Sum(o => o.PlanProdTimeInSeconds);
+            Assert.Equal((Names[Machine1], R(a * p * q / 10000), R(a), R(goal)),
+                (pp.PP_ProductionPlace_Name, R(pp.PP_OEE_Data.PP_OEE), R(pp.PP_OEE_Data.PP_Availability), R(pp.PP_OEE_Data.PP_OEE_Goal)));
+
+            var losses = pp.PP_Losses_Data;
+            Assert.Equal((R(shifts.Sum(o => o.AvailabilityLossInHours)), R(shifts.Sum(o => o.QualityLossInHours))),
+                (R(losses.PP_Availability_Loss_Time_hr), R(losses.PP_Quality_Loss_Time_hr)));
+            // One row per downtime type, the breakdowns of both shifts summed.
+            double planned = shifts.Sum(o => o.PlanProdTimeInSeconds);
+            Assert.Equal(DayDowntimes[Machine1].GroupBy(d => d.DTTypeName).Select(g => (g.Key, R(g.Sum(d => d.DowntimeTime.TotalHours)), R(g.Sum(d => d.DowntimeTime.TotalSeconds) / planned))),
+                losses.PP_DTType_Data.Select(d => (d.PP_DTType_Name, R(d.PP_DTType_TotalDuration_h), R(d.PP_Downtime_Duration_Ratio_Per_Planned_Production))));
+        }
+
+        [Fact]
+        public void DepartmentGivesItsDowntimeTypes()
+        {
+            var department = Assert.Single(Source().Department_Data);
+            double planned = DayOee[Department].Sum(o => o.PlanProdTimeInSeconds);
+
+            Assert.Equal(Names[Department], department.Department_Name);
+            Assert.Equal(DayDowntimes[Department].Select(d => (d.DTTypeName, d.DTTypeGroupName, R(d.DowntimeTime.TotalHours), R(d.DowntimeTime.TotalSeconds / planned))),
+                department.Department_Losses_Data.Department_DTType_Data.Select(d => (d.Department_DTType_Name, d.Department_DTType_Group_Name,
+                    R(d.Department_DTType_TotalDuration_h), R(d.Department_Downtime_Duration_Ratio_Per_Planned_Production))));
+        }
+
+        [Fact]
+        public void SummaryWeighsOeeOverTheSelectedMachinesAndTheGoalOverTheStations()
+        {
+            var oee = Source().Summary_Data.S_OEE_Data;
+            // Every OEE row of the selected machines (not machine 1001) counts by its own weights.
+            var (a, p, q) = Kpis(DayOee[Machine1].Concat(DayOee[Machine2]));
+            var stations = new[] { Station1, Station2 }.Select(id => DayOee[id].Single()).ToList();
+            double goal = stations.Sum(o => o.OEEGoal * o.PlanProdTimeInHours) / stations.Sum(o => o.PlanProdTimeInHours);
+
+            Assert.Equal((R(a * p * q / 10000), R(goal)), (R(oee.S_OEE), R(oee.S_AverageWeightedByOsPlanProdTime_OEEGoal)));
+        }
+
+        [Fact]
+        public void MachineGivesItsOrdersWithStationAndMachineNames()
+        {
+            var orders = Source().Production_Place_Data.Single(pp => pp.Get_Id() == Machine1).PP_Orders_Data;
+            var own = Orders.Where(o => o.ProdPlace_Id == Machine1).ToList();
+
+            Assert.Equal((own.Count, R(own.Average(o => o.TotalProducedAmount))), (orders.PP_Orders_Count, R(orders.PP_Average_Order_Size)));
+            Assert.Equal(own.Select(o => (o.OrderNumber, Names[Station1], Names[Machine1], o.Active, o.Completed)),
+                orders.PP_Order_Details.Select(d => (d.OD_per_PP_Order_No, d.OD_per_PP_OperatorStationName, d.OD_per_PP_ProductionPlaceName, d.OD_per_PP_IsActive, d.OD_per_PP_IsCompleted)));
+        }
+
+        [Fact]
+        public void OperatorTasksAreCountedPerPlaceAndTask()
+        {
+            var finished = new[] { TaskEntityStatus.FinishedInTime, TaskEntityStatus.FinishedOutTime };
+            var expected = Tasks.Where(t => t.prodplaceId != Unselected)
+                .GroupBy(t => (Names[t.prodplaceId], t.TaskName)).OrderBy(g => g.Key.Item1).ThenBy(g => g.Key.Item2)
+                .Select(g => (g.Key.Item1, g.Key.Item2, g.Count(), g.Count(t => finished.Contains(t.status)),
+                    g.Count(t => t.status == TaskEntityStatus.FinishedInTime), g.Count(t => t.status == TaskEntityStatus.FinishedNotPerformed)));
+
+            Assert.Equal(expected, Source().Operator_Tasks_Data_per_PP.Select(t => (t.OT_PP_PPName, t.OT_PP_OTName, t.OT_PP_Planned_Count,
+                t.OT_PP_Finished_Count, t.OT_PP_Finished_in_Time_Count, t.OT_PP_not_Performed_Count)));
+        }
+
+        [Fact]
+        public void HeaderNamesTheSelectionAndThePeriod()
+        {
+            var header = Source().Header;
+
+            // The selection carries the machine ids only; their names come from the store.
+            Assert.Equal((Names[Department], "", Names[Machine1] + ", " + Names[Machine2], $"{Day.FromDate:g} - {Day.ToDate:g}"),
+                (header.DepartmentSelection, header.OperatorStationSelection, header.ProdPlaceSelection, header.TimeSelection));
+        }
+
+        [Fact]
+        public void RequestsAreMarkedOnceAndCachedAndStopAskingServesOnlyTheCache()
+        {
+            var source = Source();
+            Func<List<double?>> pass = () => source.Production_Place_Data.Select(pp => pp.PP_OEE_Data.PP_OEE).ToList();
+            Assert.False(source.TakeRequestMark());
+
+            var first = pass();
+            Assert.True(source.TakeRequestMark());
+            Assert.All(first, oee => Assert.True(oee > 0));
+
+            // The second pass is answered from the cache: no request, even without the store file.
+            File.Delete(store);
+            Assert.Equal(first, pass());
+            Assert.False(source.TakeRequestMark());
+
+            source.StopAskingAsl();
+            Assert.Null(source.GetOEEPrevWeek());
+            Assert.Null(source.GetDowntimeStatistics());
+            Assert.False(source.TakeRequestMark());
+            Assert.Equal(first, pass());
+        }
+
+        [Theory]
+        [InlineData("2020-01-01", "2023-03-01", true)]
+        [InlineData("2023-06-15", "2023-06-15", false)]
+        public void PreviousWeekAndLast12MonthsAreBoundedByNowAndMinDate(string minDate, string monthsStart, bool yearRecordInside)
+        {
+            var source = ReportData.Source(Selection(4027, Day, Machine1, Machine2), store, Service(DateTime.Parse(minDate)));
+
+            // Now is Thursday 2024-03-14 10:30: the week before this one, the twelve months before March.
+            Assert.Equal((new DateTime(2024, 3, 4, 6, 0, 0), new DateTime(2024, 3, 11, 5, 59, 59)), (source.DatePrevWeekStart, source.DatePrevWeekEnd));
+            Assert.Equal((DateTime.Parse(monthsStart), new DateTime(2024, 2, 29, 23, 59, 59)), (source.Date12MonthsStart, source.Date12MonthsEnd));
+
+            // A record ending where the next period starts belongs to the period.
+            Assert.Equal(new[] { PrevWeekOee.PlanProdTimeSpan }, source.GetOEEPrevWeek().Select(o => o.PlanProdTimeSpan));
+            Assert.Equal(yearRecordInside ? new[] { Last12MonthsOee.PlanProdTimeSpan } : new TimeSpan[0], source.GetOEELast12Months().Select(o => o.PlanProdTimeSpan));
+        }
+
+        [Fact]
+        public void NoSelectionGivesEmptyRootsAndAsksNothing()
+        {
+            var source = ReportData.Source(null, store);
+
+            Assert.All(new IEnumerable<object>[] { source.Production_Place_Data, source.Operator_Station_Data, source.Department_Data, source.Site_Data,
+                source.Operator_Tasks_Data_per_PP }, Assert.Empty);
+            Assert.True(source.Summary_Data == null && source.Header == null && !source.TakeRequestMark());
+        }
+    }
+}
