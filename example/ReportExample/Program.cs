@@ -45,7 +45,8 @@ namespace ReportExample
             }
 
             int templateId = int.Parse(args[0]);
-            List<Machine> prodPlaces = args[1].Split(',').Select(id => new Machine(int.Parse(id), null, id)).ToList();
+            // Only the ids: the library reads the names from the store.
+            List<Machine> prodPlaces = args[1].Split(',').Select(id => new Machine(int.Parse(id), null, null)).ToList();
             DateTime from = DateTime.ParseExact(args[2], "yyyy-MM-dd", CultureInfo.InvariantCulture);
             // The range takes in the whole last day: it ends a second before the next day starts.
             DateTime to = DateTime.ParseExact(args[3], "yyyy-MM-dd", CultureInfo.InvariantCulture).AddDays(1).AddSeconds(-1);
