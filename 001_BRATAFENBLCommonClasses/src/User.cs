@@ -128,9 +128,9 @@ namespace BRATAFEN.BL.Common.Classes
                                     new List<int>(),
                 ScadaPpConfig = CastAs<string>(row, "ScadaPPConfig", string.Empty),
                 StatusPpConfig = CastAs<string>(row, "StatusPPConfig", string.Empty),
-                CustomOsConfig = CastAs<string>(row, "CustomOSConfig")?.Split(',')
+                CustomOsConfig = (Equals(row["CustomOSConfig"], "") ? new List<int>() : CastAs<string>(row, "CustomOSConfig")?.Split(',')
                                                 .Select(int.Parse)
-                                                .ToList() ??
+                                                .ToList()) ??
                                  new List<int>(),
                 FirstName = CastAs<string>(row, "FirstName", string.Empty),
                 LastName = CastAs<string>(row, "LastName", string.Empty),
