@@ -1,9 +1,9 @@
 namespace BRATAFEN.BL.Common.Classes
 {
+    /// <summary>
+    /// A document attached to a downtime occasion.
+    /// </summary>
     public class AttachInfo
     {
-        public int Id { get; set; }
-        public string FileName { get; set; }
-        public OT.AttachedDocumentType DocumentType { get; set; }
     }
 }
