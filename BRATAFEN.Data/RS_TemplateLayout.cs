@@ -5,7 +5,6 @@ namespace BRATAFEN.Data
     /// </summary>
     public class RS_TemplateLayout
     {
-        public int Id { get; set; }
         public int Template_Id { get; set; }
         public string Data { get; set; }
     }

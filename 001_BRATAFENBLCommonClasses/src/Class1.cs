@@ -24,22 +24,10 @@ namespace BRATAFEN.BL.Common.Classes
 
     public enum BooleanFilterMethod
     {
-        Nil = 1,
-        NotNil = 2,
-        True = 3,
-        False = 4
     }
 
     public enum NumberFilterMethod
     {
-        Nil = 1,
-        NotNil = 2,
-        Eq = 3,
-        NotEq,
-        Less,
-        LessOrEq,
-        Greater,
-        GreaterOrEq
     }
 
     public enum SortOrder

@@ -2,6 +2,5 @@ namespace BRATAFEN.BL.Common.Classes
 {
     public enum ProdplaceState
     {
-        Unknown = 0
     }
 }

@@ -41,7 +41,6 @@ namespace DevExpress.XtraCharts
 
     public enum SortingMode
     {
-        None,
         Descending
     }
 
@@ -320,8 +319,6 @@ namespace DevExpress.XtraCharts
     {
         private readonly List<SecondaryAxisY> items = new List<SecondaryAxisY>();
 
-        public int Count => items.Count;
-
         public void AddRange(SecondaryAxisY[] axes)
         {
             foreach (var axis in axes)
@@ -575,8 +572,6 @@ namespace DevExpress.XtraCharts
 
         public int Count => items.Count;
 
-        public SeriesPoint this[int index] => items[index];
-
         internal void Clear() => items.Clear();
 
         internal void Set(IEnumerable<SeriesPoint> points)
@@ -653,8 +648,6 @@ namespace DevExpress.XtraCharts
 
         public int Count => items.Count;
 
-        public Series this[int index] => items[index];
-
         public void Add(Series series)
         {
             if (series != null && !items.Contains(series)) items.Add(series);
@@ -690,15 +683,12 @@ namespace DevExpress.XtraCharts
 
     public class CustomDrawAxisLabelEventArgs : EventArgs
     {
-        internal CustomDrawAxisLabelEventArgs(AxisLabelItem item, AxisBase axis)
+        internal CustomDrawAxisLabelEventArgs(AxisLabelItem item)
         {
             Item = item;
-            Axis = axis;
         }
 
         public AxisLabelItem Item { get; }
-
-        public AxisBase Axis { get; }
     }
 
     public delegate void CustomDrawAxisLabelEventHandler(object sender, CustomDrawAxisLabelEventArgs e);

@@ -68,7 +68,6 @@ namespace DevExpress.XtraPrinting
         public PdfExportOptions()
         {
             DocumentOptions = new PdfDocumentOptions();
-            RasterizationResolution = 96;
         }
 
         public bool ConvertImagesToJpeg { get; set; }

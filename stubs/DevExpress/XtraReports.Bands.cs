@@ -20,13 +20,11 @@ namespace DevExpress.XtraReports.UI
 
     public enum GroupUnion
     {
-        None,
         WithFirstDetail
     }
 
     public enum GroupFooterUnion
     {
-        None,
         WithLastDetail
     }
 
@@ -207,8 +205,6 @@ namespace DevExpress.XtraReports.UI
     public class XRComponentStorage : IEnumerable<IComponent>
     {
         private readonly List<IComponent> items = new List<IComponent>();
-
-        public int Count => items.Count;
 
         public void AddRange(IComponent[] components)
         {

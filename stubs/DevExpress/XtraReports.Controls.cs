@@ -25,7 +25,7 @@ namespace DevExpress.XtraReports.UI
             Visible = true;
             StylePriority = new StylePriority();
             ExpressionBindings = new ExpressionBindingCollection();
-            Controls = new XRControlCollection(this);
+            Controls = new XRControlCollection();
         }
 
         public string Name { get; set; }
@@ -102,8 +102,6 @@ namespace DevExpress.XtraReports.UI
         /// </summary>
         public XRControlCollection Controls { get; }
 
-        internal XRControl Parent { get; set; }
-
         public event PrintEventHandler BeforePrint;
 
         public event EventHandler TextChanged;
@@ -119,23 +117,14 @@ namespace DevExpress.XtraReports.UI
     /// </summary>
     public class XRControlCollection : IEnumerable<XRControl>
     {
-        private readonly XRControl owner;
         private readonly List<XRControl> items = new List<XRControl>();
 
-        internal XRControlCollection(XRControl owner)
-        {
-            this.owner = owner;
-        }
-
         public int Count => items.Count;
-
-        public XRControl this[int index] => items[index];
 
         public void Add(XRControl control)
         {
             if (control == null || items.Contains(control)) return;
             items.Add(control);
-            control.Parent = owner;
         }
 
         public void AddRange(XRControl[] controls)
@@ -154,7 +143,6 @@ namespace DevExpress.XtraReports.UI
 
         internal void Clear()
         {
-            foreach (var control in items) control.Parent = null;
             items.Clear();
         }
 
@@ -175,12 +163,6 @@ namespace DevExpress.XtraReports.UI
         {
             this.owner = owner;
         }
-
-        public int Count => this.Count();
-
-        public T this[int index] => this.ElementAt(index);
-
-        public void Add(T item) => owner.Controls.Add(item);
 
         public void AddRange(T[] items)
         {
@@ -336,7 +318,6 @@ namespace DevExpress.XtraReports.UI
 
     public class XRPictureBox : XRControl
     {
-        public Image Image { get; set; }
     }
 
     /// <summary>
@@ -372,8 +353,6 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly List<XRControlStyle> items = new List<XRControlStyle>();
 
-        public int Count => items.Count;
-
         public void Add(XRControlStyle style)
         {
             if (style != null && !items.Contains(style)) items.Add(style);
@@ -396,19 +375,16 @@ namespace DevExpress.XtraReports.UI
 
     public enum SummaryRunning
     {
-        None,
         Group
     }
 
     public enum HorizontalAnchorStyles
     {
-        None,
         Both
     }
 
     public enum VerticalAnchorStyles
     {
-        None,
         Bottom
     }
 }

@@ -498,7 +498,7 @@ namespace DevExpress.XtraReports.UI
                         .Select(a => new KeyValuePair<string, object>(a, a)).ToList();
                 foreach (var label in labels)
                 {
-                    var e = new CustomDrawAxisLabelEventArgs(new AxisLabelItem(label.Key, label.Value), diagram.AxisX);
+                    var e = new CustomDrawAxisLabelEventArgs(new AxisLabelItem(label.Key, label.Value));
                     chart.RaiseCustomDrawAxisLabel(e);
                     AddText(e.Item.Text);
                 }

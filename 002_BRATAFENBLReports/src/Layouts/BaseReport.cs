@@ -26,7 +26,6 @@ namespace BRATAFEN.BL.Reports.Layouts
         private static readonly Regex TranslationKey = new Regex(@"^c_\w+");
 
         protected ReportSelection reportSelection;
-        protected DateService dateService;
         protected ITranslator globalizationService;
 
         /// <summary>
@@ -44,7 +43,6 @@ namespace BRATAFEN.BL.Reports.Layouts
             : this()
         {
             this.reportSelection = reportSelection;
-            this.dateService = dateService;
             this.globalizationService = globalizationService;
             this.dataSource.DataSource = dataSource;
         }
