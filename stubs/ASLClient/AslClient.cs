@@ -6,14 +6,15 @@
 //     "from": "2024-03-04T00:00:00", "to": "2024-03-05T00:00:00",
 //     "value": { ...public properties/fields of the type... } }
 // - type:  the class name of the statistic (typeof(T).Name), e.g. Oee, ChangeOverTime, RealProductionTime, Amount,
-//          DowntimeTypeStat, ProductChangeover, DowntimeStatistics, ScrapStatistics, NameEntity, FactoryNode.
+//          DowntimeTypeStat, Speed, DowntimeStatistics, OrderStat, ScrapStatistics, NameEntity.
 // - level: an EntityType name (case ignored); spelling variants name one level ("Machine" = "ProdPlace").
 // - id:    the entity id at that level (machine, operator station, department, site...).
 // - from, to: the period the record covers (ISO date-times). A record without them has no period: Get returns it
 //          for every period.
 // - value: deserialized with Newtonsoft.Json into the type; TimeSpans as "hh:mm:ss" or "d.hh:mm:ss", enums by
-//          name or number, DateTimes ISO. Members left out keep their defaults.
-// The file is read on every call. A store path that is empty or names no file behaves like a service with no
+//          name or number, DateTimes ISO. Members left out keep their defaults. Rows of types that are
+//          not merged carry their own ids (e.g. ProdPlace_Id) in the value.
+// The file is read once, on the client's first request. A store path that is empty or names no file behaves like a service with no
 // data: every list is empty.
 using System;
 using System.Collections.Generic;
@@ -31,6 +32,7 @@ namespace ASLClient
     public class AslClient
     {
         private readonly string storePath;
+        private JArray store;
 
         public AslClient(string storePath)
         {
@@ -73,7 +75,7 @@ namespace ASLClient
         private static bool HasMapper(Type type)
         {
             return type == typeof(Oee) || type == typeof(ChangeOverTime) || type == typeof(RealProductionTime)
-                || type == typeof(Amount) || type == typeof(DowntimeTypeStat) || type == typeof(ProductChangeover);
+                || type == typeof(Amount) || type == typeof(DowntimeTypeStat);
         }
 
         private static IEnumerable<T> Merge<T>(int id, List<T> rows, string systemAmountUnit)
@@ -97,7 +99,7 @@ namespace ASLClient
             {
                 merged = AmountMapper.Aggregate(rows.Cast<Amount>().ToList(), id, systemAmountUnit);
             }
-            else if (typeof(T) == typeof(DowntimeTypeStat))
+            else
             {
                 return rows.Cast<DowntimeTypeStat>()
                     .GroupBy(d => d.DTTypeId)
@@ -105,28 +107,12 @@ namespace ASLClient
                     .Select(d => { d.ProdPlace_Id = id; return d; })
                     .Cast<T>();
             }
-            else
-            {
-                var changeover = ProductChangeoverMapper.Aggregate(rows.Cast<ProductChangeover>().ToList());
-                changeover.MachineId = id;
-                merged = changeover;
-            }
             return new[] { (T)merged };
         }
 
         private List<Record<T>> ReadRecords<T>(EntityType level)
         {
-            var path = StoreFilePath();
-            if (string.IsNullOrEmpty(path) || !File.Exists(path))
-            {
-                return new List<Record<T>>();
-            }
-
-            var reader = new JsonTextReader(new StringReader(File.ReadAllText(path))) { DateParseHandling = DateParseHandling.None };
-            var root = JToken.ReadFrom(reader);
-            var records = root is JObject ? (JArray)root["records"] : (JArray)root;
-
-            return (records ?? new JArray()).Children<JObject>()
+            return Store().Children<JObject>()
                 .Where(r => (string)r["type"] == typeof(T).Name)
                 .Where(r => (EntityType)Enum.Parse(typeof(EntityType), (string)r["level"], true) == level)
                 .Where(r => r["value"] != null && r["value"].Type != JTokenType.Null)
@@ -138,6 +124,23 @@ namespace ASLClient
                     Value = r["value"].ToObject<T>()
                 })
                 .ToList();
+        }
+
+        private JArray Store()
+        {
+            if (store == null)
+            {
+                var path = StoreFilePath();
+                if (string.IsNullOrEmpty(path) || !File.Exists(path))
+                {
+                    return store = new JArray();
+                }
+
+                var reader = new JsonTextReader(new StringReader(File.ReadAllText(path))) { DateParseHandling = DateParseHandling.None };
+                var root = JToken.ReadFrom(reader);
+                store = (root is JObject ? (JArray)root["records"] : (JArray)root) ?? new JArray();
+            }
+            return store;
         }
 
         private string StoreFilePath()

@@ -1,3 +1,4 @@
+using DevExpress.XtraReports.UI;
 using BRATAFEN.BL.Common.Classes;
 using BRATAFEN.BL.Common.Extensions;
 using System.Collections.Generic;

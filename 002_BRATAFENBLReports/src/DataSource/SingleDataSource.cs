@@ -467,7 +467,6 @@ namespace BRATAFEN.BL.Reports.DataSource
 
         public Dictionary<int, List<DowntimeStatistics>> GetCompleteDowntimeStatisticsByPp()
             => GetDowntimeStatistics()?.GroupBy(dto => dto.ProdPlace_Id).ToDictionary(machine => machine.Key, machine => machine.ToList());
-
         public List<DtoDetailed> GetDtos(EntityType type) => Ask<DtoDetailed>(type, SelectedTime);
 
         public IEnumerable<string> GetTeamsFromDTOs()
@@ -501,7 +500,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         #region Amounts, speeds, scrap, articles
 
         public List<Amount> GetAmounts(EntityType type = EntityType.Machine) => Ask<Amount>(type, SelectedTime);
-        public List<Amount> GetOeeAmounts(EntityType type = EntityType.Machine) => Ask<Amount>(type, SelectedTime);
+        public List<Amount> GetOeeAmounts(EntityType type = EntityType.Machine) => GetAmounts(type);
 
         public List<Speed> GetSpeeds(EntityType type = EntityType.Machine) => Ask<Speed>(type, SelectedTime);
 
@@ -509,15 +508,14 @@ namespace BRATAFEN.BL.Reports.DataSource
             => Periodic<Speed>(Split(SelectedTime, SelectedPeriodic), SelectedPeriodic, speed => speed.Get_Id());
 
         /// <summary>
-        /// The machines' speeds as one: means weighted by produced amount (plain means when
-        /// nothing was produced), summed amounts and available times.
+        /// The machines' speeds as one: means weighted by produced amount, summed amounts and
+        /// available times.
         /// </summary>
         public Speed GetGroupedSpeed()
         {
             var speeds = GetSpeeds();
             if (speeds == null || speeds.Count == 0) return null;
-            var produced = speeds.Sum(s => (double)s.TotalProducedAmount);
-            Func<Func<Speed, double>, double> mean = value => produced > 0 ? speeds.Sum(s => value(s) * s.TotalProducedAmount) / produced : speeds.Average(value);
+            Func<Func<Speed, double>, double> mean = value => speeds.AverageKpiWeightedBy(s => value(s), s => s.TotalProducedAmount) ?? 0;
             var first = speeds.First();
             return new Speed
             {
@@ -558,8 +556,8 @@ namespace BRATAFEN.BL.Reports.DataSource
 
         public List<OrderSimple> GetOrders() => Ask<OrderSimple>(EntityType.Machine, SelectedTime);
         public List<OrderStat> GetOrdersDetailedInfo() => Ask<OrderStat>(EntityType.Machine, SelectedTime);
-        public List<OrderStat> GetOrdersDetailedInfoByMachineId() => Ask<OrderStat>(EntityType.Machine, SelectedTime);
-        public List<OrderStat> GetOrdersStatisticsList() => Ask<OrderStat>(EntityType.Machine, SelectedTime);
+        public List<OrderStat> GetOrdersDetailedInfoByMachineId() => GetOrdersDetailedInfo();
+        public List<OrderStat> GetOrdersStatisticsList() => GetOrdersDetailedInfo();
 
         public List<PeriodicData<OrderHistoryStat>> GetOrdersPeriodicData()
             => Periodic<OrderHistoryStat>(Split(SelectedTime, SelectedPeriodic), SelectedPeriodic, order => order.Get_Id());
