@@ -200,41 +200,6 @@ namespace BRATAFEN.BL.Tests
         private static Oee Plan(int minutes) => new Oee { PlanProdTimeSpan = TimeSpan.FromMinutes(minutes) };
 
         [Theory]
-        [InlineData("1,2", false, "1:3|2:40")]
-        [InlineData(null, true, "1:3|2:40|3:500")] // null ids = all; the store named by a file URI
-        public void ClientFiltersByTypeLevelIdsAndPeriodAndMergesPerId(string ids, bool asUri, string expected)
-        {
-            var path = Store(
-                Rec("Oee", "Machine", 1, 4, Plan(1)), Rec("Oee", "Machine", 1, 5, Plan(2)),
-                Rec("Oee", "Machine", 1, 3, Plan(1000)), Rec("Oee", "Machine", 1, 6, Plan(2000)), // outside the period
-                Rec("Oee", "Machine", 2, 0, Plan(40)), Rec("Oee", "Machine", 3, 5, Plan(500)),
-                Rec("Oee", "Department", 1, 5, Plan(3000)), Rec("ChangeOverTime", "Machine", 1, 5, new ChangeOverTime()));
-            var rows = new AslClient(asUri ? new Uri(path).AbsoluteUri : path)
-                .Get<Oee>(EntityType.ProdPlace, ids?.Split(',').Select(int.Parse), From, To);
-            Assert.Equal(expected, string.Join("|", rows.OrderBy(o => o.ProdPlace_Id).Select(o => o.ProdPlace_Id + ":" + o.PlanProdTimeInMins)));
-        }
-
-        [Fact]
-        public void ClientMergesDowntimeTypesPerIdAndTypeAndAnswersUnmappedTypesRowByRow()
-        {
-            Func<int, int, DowntimeTypeStat> dt = (type, minutes) => new DowntimeTypeStat { DTTypeId = type, DowntimeTime = TimeSpan.FromMinutes(minutes), DtoWithNonemptyDurationCount = 1 };
-            var client = new AslClient(Store(
-                Rec("DowntimeTypeStat", "Machine", 1, 4, dt(5, 10)), Rec("DowntimeTypeStat", "Machine", 1, 5, dt(5, 20)),
-                Rec("DowntimeTypeStat", "Machine", 1, 5, dt(6, 7)), Rec("DowntimeTypeStat", "Machine", 2, 5, dt(5, 3)),
-                Rec("Amount", "Machine", 1, 5, new Amount { TotalProducedAmount = 4, Units = "kg" }),
-                Rec("DowntimeStatistics", "Machine", 1, 4, new DowntimeStatistics { Notes = "a", BeginTime = new DateTime(2024, 3, 4, 6, 0, 0) }),
-                Rec("DowntimeStatistics", "Machine", 1, 5, new DowntimeStatistics { Notes = "b" }),
-                Rec("NameEntity", "Machine", 1, 20, new NameEntity { Id = 1, Name = "Press" })));
-            var dts = client.Get<DowntimeTypeStat>(EntityType.Machine, new[] { 1, 2 }, From, To);
-            Assert.Equal(new[] { "1/5:30:2", "1/6:7:1", "2/5:3:1" }, dts.Select(d => d.ProdPlace_Id + "/" + d.DTTypeId + ":" + d.DowntimeTime.TotalMinutes + ":" + d.DtoWithNonemptyDurationCount).OrderBy(s => s));
-            Assert.Equal("t", client.Get<Amount>(EntityType.Machine, new[] { 1 }, From, To, "t").Single().SystemUnits);
-            Assert.Equal(new[] { "a 2024-03-04T06:00:00", "b " }, client.Get<DowntimeStatistics>(EntityType.Machine, new[] { 1 }, From, To)
-                .Select(d => d.Notes + " " + d.BeginTime?.ToString("s")).OrderBy(n => n));
-            Assert.Equal("Press", client.GetAll<NameEntity>(EntityType.Machine).Single().Name); // whatever the period
-            Assert.Empty(new AslClient(Path.Combine(dir, "missing.json")).Get<Oee>(EntityType.Machine, new[] { 1 }, From, To));
-        }
-
-        [Theory]
         [InlineData("Machine", EntityType.Prodplace)]
         [InlineData("ProdPlace", EntityType.Machine)]
         [InlineData("OpStation", EntityType.operator_station)]

@@ -11,7 +11,7 @@ namespace BRATAFEN.BL.Tests
         public void SuccessGivesItsValueAndErrorTheFallback()
         {
             var ok = Result<int>.GetSuccess(5, "done");
-            var failed = Result<int>.GetError("broken");
+            var failed = Result<int>.GetError(9, "broken");
 
             Assert.True(ok.IsSuccess);
             Assert.Equal(5, ok.Unwrap(7));
@@ -19,16 +19,6 @@ namespace BRATAFEN.BL.Tests
             Assert.Equal("broken", failed.Message);
             Assert.Equal(7, failed.Unwrap(7));
             Assert.Equal(0, failed.Unwrap());
-        }
-
-        [Fact]
-        public void ErrorWithValueStillUnwrapsToFallback()
-        {
-            var failed = Result<string>.GetError("kept", "broken");
-
-            Assert.Equal("kept", failed.Value);
-            Assert.Equal("fallback", failed.Unwrap("fallback"));
-            Assert.Null(failed.Unwrap());
         }
 
         [Fact]

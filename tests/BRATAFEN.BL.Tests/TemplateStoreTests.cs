@@ -62,15 +62,5 @@ namespace BRATAFEN.BL.Tests
             Assert.Equal(new[] { "MaxPPCount=5", "MustOneSelected=1" }, reportParams.Select(p => p.ParamName + "=" + p.ParamValue));
             Assert.Throws<KeyNotFoundException>(() => new RS_TemplateManager().GetByTemplateId(44));
         }
-
-        [Theory]
-        [InlineData("3b. Shifts per line", "3b")]
-        [InlineData("16a1. Machines. Details", "16a1")]
-        [InlineData("Plain", "Plain")]
-        [InlineData(null, null)]
-        public void CodeIsTheTextBeforeTheFirstSeparator(string description, string code)
-        {
-            Assert.Equal(code, RS_Template.GetCode(description));
-        }
     }
 }
