@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress reporting renderer (plain stand-in): DevExpress.XtraCharts, the chart model that XRChart
 // fills from its rows, plus the placeholder that makes DevExpress.XtraCharts.Native exist.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -227,23 +226,9 @@ namespace DevExpress.XtraCharts
         public object AxisValue { get; set; }
     }
 
-    public class CustomAxisLabelCollection : IEnumerable<CustomAxisLabel>
+    public class CustomAxisLabelCollection : StandInCollection<CustomAxisLabel>
     {
-        private readonly List<CustomAxisLabel> items = new List<CustomAxisLabel>();
-
-        public int Count => items.Count;
-
-        public void Clear() => items.Clear();
-
-        public void AddRange(CustomAxisLabel[] labels)
-        {
-            foreach (var label in labels)
-                if (label != null && !items.Contains(label)) items.Add(label);
-        }
-
-        public IEnumerator<CustomAxisLabel> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public new void Clear() => base.Clear();
     }
 
     public class AxisBase
@@ -315,19 +300,8 @@ namespace DevExpress.XtraCharts
         }
     }
 
-    public class SecondaryAxisYCollection : IEnumerable<SecondaryAxisY>
+    public class SecondaryAxisYCollection : StandInCollection<SecondaryAxisY>
     {
-        private readonly List<SecondaryAxisY> items = new List<SecondaryAxisY>();
-
-        public void AddRange(SecondaryAxisY[] axes)
-        {
-            foreach (var axis in axes)
-                if (axis != null && !items.Contains(axis)) items.Add(axis);
-        }
-
-        public IEnumerator<SecondaryAxisY> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class XYDiagramPane
@@ -566,24 +540,14 @@ namespace DevExpress.XtraCharts
         internal object HintValue { get; set; }
     }
 
-    public class SeriesPointCollection : IEnumerable<SeriesPoint>
+    public class SeriesPointCollection : StandInCollection<SeriesPoint>
     {
-        private readonly List<SeriesPoint> items = new List<SeriesPoint>();
-
-        public int Count => items.Count;
-
-        internal void Clear() => items.Clear();
-
         internal void Set(IEnumerable<SeriesPoint> points)
         {
             var copy = new List<SeriesPoint>(points);
-            items.Clear();
-            items.AddRange(copy);
+            Items.Clear();
+            Items.AddRange(copy);
         }
-
-        public IEnumerator<SeriesPoint> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class SeriesBase
@@ -642,27 +606,9 @@ namespace DevExpress.XtraCharts
         }
     }
 
-    public class SeriesCollection : IEnumerable<Series>
+    public class SeriesCollection : StandInCollection<Series>
     {
-        private readonly List<Series> items = new List<Series>();
-
-        public int Count => items.Count;
-
-        public void Add(Series series)
-        {
-            if (series != null && !items.Contains(series)) items.Add(series);
-        }
-
-        public void AddRange(Series[] series)
-        {
-            foreach (var item in series) Add(item);
-        }
-
-        public void Clear() => items.Clear();
-
-        public IEnumerator<Series> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public new void Clear() => base.Clear();
     }
 
     /// <summary>

@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress reporting renderer (plain stand-in): DevExpress.XtraReports.UI bands, reports and the
 // print tool.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Printing;
@@ -63,25 +62,8 @@ namespace DevExpress.XtraReports.UI
         public XRColumnSortOrder SortOrder { get; }
     }
 
-    public class GroupFieldCollection : IEnumerable<GroupField>
+    public class GroupFieldCollection : StandInCollection<GroupField>
     {
-        private readonly List<GroupField> items = new List<GroupField>();
-
-        public int Count => items.Count;
-
-        public void Add(GroupField field)
-        {
-            if (field != null && !items.Contains(field)) items.Add(field);
-        }
-
-        public void AddRange(GroupField[] fields)
-        {
-            foreach (var field in fields) Add(field);
-        }
-
-        public IEnumerator<GroupField> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     /// <summary>
@@ -202,19 +184,8 @@ namespace DevExpress.XtraReports.UI
         public int Level { get; set; }
     }
 
-    public class XRComponentStorage : IEnumerable<IComponent>
+    public class XRComponentStorage : StandInCollection<IComponent>
     {
-        private readonly List<IComponent> items = new List<IComponent>();
-
-        public void AddRange(IComponent[] components)
-        {
-            foreach (var component in components)
-                if (component != null && !items.Contains(component)) items.Add(component);
-        }
-
-        public IEnumerator<IComponent> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class XtraReport : XtraReportBase, ISupportInitialize

@@ -115,40 +115,16 @@ namespace DevExpress.XtraReports.UI
     /// <summary>
     /// The children of a control. Adding an instance that is already there does nothing.
     /// </summary>
-    public class XRControlCollection : IEnumerable<XRControl>
+    public class XRControlCollection : StandInCollection<XRControl>
     {
-        private readonly List<XRControl> items = new List<XRControl>();
-
-        public int Count => items.Count;
-
-        public void Add(XRControl control)
-        {
-            if (control == null || items.Contains(control)) return;
-            items.Add(control);
-        }
-
-        public void AddRange(XRControl[] controls)
-        {
-            foreach (var control in controls) Add(control);
-        }
-
         /// <summary>
         /// Moves a child to the given position; the others keep their order.
         /// </summary>
         public void SetChildIndex(XRControl control, int index)
         {
-            if (!items.Remove(control)) return;
-            items.Insert(Math.Max(0, Math.Min(index, items.Count)), control);
+            if (!Items.Remove(control)) return;
+            Items.Insert(Math.Max(0, Math.Min(index, Items.Count)), control);
         }
-
-        internal void Clear()
-        {
-            items.Clear();
-        }
-
-        public IEnumerator<XRControl> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     /// <summary>
@@ -221,25 +197,8 @@ namespace DevExpress.XtraReports.UI
         public string Expression { get; }
     }
 
-    public class ExpressionBindingCollection : IEnumerable<ExpressionBinding>
+    public class ExpressionBindingCollection : StandInCollection<ExpressionBinding>
     {
-        private readonly List<ExpressionBinding> items = new List<ExpressionBinding>();
-
-        public int Count => items.Count;
-
-        public void Add(ExpressionBinding binding)
-        {
-            if (binding != null && !items.Contains(binding)) items.Add(binding);
-        }
-
-        public void AddRange(ExpressionBinding[] bindings)
-        {
-            foreach (var binding in bindings) Add(binding);
-        }
-
-        public IEnumerator<ExpressionBinding> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class XRLabel : XRControl
@@ -349,23 +308,8 @@ namespace DevExpress.XtraReports.UI
     /// <summary>
     /// The report's styles (XtraReport.StyleSheet). Adding a style that is already there does nothing.
     /// </summary>
-    public class XRControlStyleSheet : IEnumerable<XRControlStyle>
+    public class XRControlStyleSheet : StandInCollection<XRControlStyle>
     {
-        private readonly List<XRControlStyle> items = new List<XRControlStyle>();
-
-        public void Add(XRControlStyle style)
-        {
-            if (style != null && !items.Contains(style)) items.Add(style);
-        }
-
-        public void AddRange(XRControlStyle[] styles)
-        {
-            foreach (var style in styles) Add(style);
-        }
-
-        public IEnumerator<XRControlStyle> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class XRSummary
