@@ -105,7 +105,7 @@ namespace BRATAFEN.BL.Tests
         [Theory]
         [InlineData(PeriodicSelectionType.Week, "en-US", "2024-03-04 06:00", "2024-03-18 06:00", "#10, #11")]
         [InlineData(PeriodicSelectionType.Week, "en-US", "2024-01-01 05:00", "2024-01-01 06:00", "#52")]
-        [InlineData(PeriodicSelectionType.Week, "en-US", "2025-01-06 06:00", "2025-01-07", "#2")]
+        [InlineData(PeriodicSelectionType.Week, "en-US", "2024-12-16 06:00", "2025-01-20 06:00", "#51, #52, #1, #2, #3")]
         [InlineData(PeriodicSelectionType.Month, "de-DE", "2024-01-15", "2024-04-01", "Januar, Februar, März")]
         [InlineData(PeriodicSelectionType.Month, "en-US", "2024-03-01", "2024-03-01", "")]
         public void PeriodNamesListEachPeriodBeforeTheEnd(PeriodicSelectionType period, string language, string from, string to, string expected)

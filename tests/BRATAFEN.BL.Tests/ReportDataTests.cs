@@ -46,6 +46,8 @@ namespace BRATAFEN.BL.Tests
             double goal = shifts.Sum(o => o.OEEGoal * o.PlanProdTimeInSeconds) / shifts.Sum(o => o.PlanProdTimeInSeconds);
             Assert.Equal((Names[Machine1], R(a * p * q / 10000), R(a), R(goal)),
                 (pp.PP_ProductionPlace_Name, R(pp.PP_OEE_Data.PP_OEE), R(pp.PP_OEE_Data.PP_Availability), R(pp.PP_OEE_Data.PP_OEE_Goal)));
+            // The goal time is the goal's share of the planned time.
+            Assert.Equal(R(shifts.Sum(o => o.OEEGoal * o.PlanProdTimeInHours) / 100), R(pp.PP_OEE_Data.PP_OEEGoal_Time_InHours));
 
             var losses = pp.PP_Losses_Data;
             Assert.Equal((R(shifts.Sum(o => o.AvailabilityLossInHours)), R(shifts.Sum(o => o.QualityLossInHours))),

@@ -42,10 +42,10 @@ namespace BRATAFEN.BL.Tests
         private readonly string store = Load();
         private readonly ReportFactory factory;
 
-        /// <summary>The host's translator: "c_Goal" is translated, every other text stays as it is.</summary>
+        /// <summary>The host's translator: "c_Goal", "c_Task" and "c_Status" lose their prefix, every other text stays as it is.</summary>
         private class Translator : ITranslator
         {
-            public string Translate(string key) => key == "c_Goal" ? "Goal" : key;
+            public string Translate(string key) => key == "c_Goal" || key == "c_Task" || key == "c_Status" ? key.Substring(2) : key;
         }
 
         private class LoggedIn : ILoggedInMachines
@@ -126,12 +126,11 @@ namespace BRATAFEN.BL.Tests
 
         /// <summary>
         /// 1g's availability per machine: loss hours, availability and goal weighted by planned time.
-        /// The goal's label is translated by the standard layout only.
         /// </summary>
-        private static IEnumerable<string> AvailabilityFigures(string goal) => Selected.SelectMany(m => new[]
+        private static IEnumerable<string> AvailabilityFigures() => Selected.SelectMany(m => new[]
         {
             F1(DayOee[m].Sum(o => o.AvailabilityLossSpan.TotalHours)), Pct1(Mean(DayOee[m], o => o.Availability)),
-            goal + ": " + Pct1(Mean(DayOee[m], o => o.AvailabilityGoal))
+            "Goal: " + Pct1(Mean(DayOee[m], o => o.AvailabilityGoal))
         });
 
         /// <summary>
@@ -141,22 +140,22 @@ namespace BRATAFEN.BL.Tests
         public static IEnumerable<object[]> Layouts()
         {
             string header = $"{Day.FromDate:g} - {Day.ToDate:g}";
-            yield return new object[] { 4027, "1g. c_ReportName_4027", AvailabilityFigures("Goal").ToArray() };
+            yield return new object[] { 4027, "1g. c_ReportName_4027", AvailabilityFigures().ToArray() };
 
             // 3f: the orders of the selected machines; C-1's losses from seconds to minutes.
             yield return new object[] { 4052, "3f. c_ReportName_4052", Orders.Where(o => Selected.Contains(o.ProdPlace_Id)).Select(o => o.OrderNumber)
                 .Concat(new[] { LossOrder.OrderNumber, F1(LossOrder.AvailLoss / 60.0), F1(LossOrder.ChangeOverTimeSec / 60.0) }).ToArray() };
 
-            // 13a: per machine and task, planned count and the shares not performed and finished.
+            // 13a: per machine and task, planned count and the shares not performed and finished; 13a and 13b translate their labels.
             var finished = new[] { TaskEntityStatus.FinishedInTime, TaskEntityStatus.FinishedOutTime };
             yield return new object[] { 4130, "13a. c_ReportName_4130", Tasks.Where(t => Selected.Contains(t.prodplaceId)).GroupBy(t => (t.prodplaceId, t.TaskName))
                 .SelectMany(g => new[] { g.Key.TaskName, g.Count().ToString(),
                     Pct1(100.0 * g.Count(t => t.status == TaskEntityStatus.FinishedNotPerformed) / g.Count()),
-                    Pct1(100.0 * g.Count(t => finished.Contains(t.status)) / g.Count()) }).ToArray() };
+                    Pct1(100.0 * g.Count(t => finished.Contains(t.status)) / g.Count()) }).Append("Task").ToArray() };
 
             // 13b: every task of the selected machines with its finish time.
             yield return new object[] { 4131, "13b. c_ReportName_4131", Tasks.Where(t => Selected.Contains(t.prodplaceId)).GroupBy(t => (t.prodplaceId, t.TaskName))
-                .SelectMany(g => g.Select(t => t.EndTime.ToString(CultureInfo.CurrentCulture)).Prepend(g.Key.TaskName)).ToArray() };
+                .SelectMany(g => g.Select(t => t.EndTime.ToString(CultureInfo.CurrentCulture)).Prepend(g.Key.TaskName)).Append("Status").ToArray() };
 
             // 16a1: the stacked shares of OEE and availability loss per station; the summary weighs
             // the stations' stacks (each its planned time) by planned time, the goal too.
@@ -177,7 +176,7 @@ namespace BRATAFEN.BL.Tests
             yield return new object[] { Plain, "1b. c_ReportName_4011", new[] { header, Names[Department], string.Join(", ", Selected.Select(m => Names[m])) } };
 
             // User-defined: 1g's stored layout, bound to this report's data.
-            yield return new object[] { UserDefined, "U1. My availability", AvailabilityFigures("c_Goal").Concat(new[] { "My availability", header }).ToArray() };
+            yield return new object[] { UserDefined, "U1. My availability", AvailabilityFigures().Concat(new[] { "My availability", header }).ToArray() };
         }
 
         [Theory]

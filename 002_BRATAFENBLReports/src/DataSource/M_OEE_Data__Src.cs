@@ -51,7 +51,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         /// Unlike M_OEE_Time there is no null check here, so a missing OEE record throws instead of
         /// returning zero.
         /// </summary>
-        internal TimeSpan M_OEEGoal_Time { get { return (oeeData ?? dataSource.GetOee(dataSource.entityType)).OeeTime; } }
+        internal TimeSpan M_OEEGoal_Time { get { return (oeeData ?? dataSource.GetOee(dataSource.entityType)).OeeGoalTime; } }
         internal double M_OEEGoal_Time_InMins { get { return M_OEEGoal_Time.TotalMinutes; } }
         internal double M_OEEGoal_Time_InHours { get { return M_OEEGoal_Time.TotalHours; } }
         internal double? M_OEE_Goal { get { return (oeeData ?? dataSource.GetOee(dataSource.entityType))?.OEEGoal; } }

@@ -978,6 +978,7 @@ namespace BRATAFEN.BL.Reports.Layouts
             this.ParameterLabelStyle,
             this.EvenRowStyle});
             this.Version = "18.1";
+            this.BeforePrint += this.BaseReport_BeforePrint;
             ((System.ComponentModel.ISupportInitialize)(this.dataSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }

@@ -98,6 +98,16 @@ namespace BRATAFEN.BL.Reports.Layouts
         }
 
         /// <summary>
+        /// Every report, whatever its layout, is translated when it prints.
+        /// </summary>
+        private void BaseReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            Globalize();
+            AssignOnTextChangedForControls();
+            SetRegionalSettings();
+        }
+
+        /// <summary>
         /// Translates the "c_" keys of labels, chart series names and label patterns, axis titles
         /// and empty-chart texts.
         /// </summary>

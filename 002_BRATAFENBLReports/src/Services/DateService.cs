@@ -501,9 +501,12 @@ namespace BRATAFEN.BL.Reports.Services
 		{
 			DateTime yearWeekStart = GetYearWeekStart (periodStart.Year);
 
-			// Dates before the year's week 1 count in the previous year's weeks.
+			// Dates before the year's week 1 count in the previous year's weeks, dates from the
+			// next year's week 1 on in the next year's.
 			if (yearWeekStart > periodStart) {
 				yearWeekStart = GetYearWeekStart (periodStart.Year - 1);
+			} else if (GetYearWeekStart (periodStart.Year + 1) <= periodStart) {
+				yearWeekStart = GetYearWeekStart (periodStart.Year + 1);
 			}
 
 			// Whole days divided by 7, plus 1: ten days after the week-1 start gives "#2".
