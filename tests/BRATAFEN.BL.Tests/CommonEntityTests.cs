@@ -196,5 +196,13 @@ namespace BRATAFEN.BL.Tests
             Assert.Equal("#3AAA35", goal(true));
             Assert.Equal("#ED5056", goal(false));
         }
+
+        [Fact]
+        public void SettingsKeepAnUnsetColourAsNull()
+        {
+            var settings = new BRATAFEN.BL.Reports.Entity.Settings(true, 0, null, System.Drawing.Color.Empty, System.Drawing.Color.Green);
+
+            Assert.Equal((null, "#FF008000", 1, ""), (settings.UncodedDTOColor, settings.ExecutionTimeColor, settings.TimeUnitCoeff, settings.TimeUnitCode));
+        }
     }
 }

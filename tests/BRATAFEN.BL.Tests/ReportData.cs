@@ -55,7 +55,8 @@ namespace BRATAFEN.BL.Tests
 
         public static readonly OrderStat[] Orders = new[] { (Machine1, "A-1", 300), (Machine1, "A-2", 500), (Machine2, "B-1", 700), (Unselected, "S-1", 900) }
             .Select((o, i) => new OrderStat { ProdPlace_Id = o.Item1, OperatorStationId = o.Item1 == Machine2 ? Station2 : Station1, OrderId = i + 1,
-                OrderNumber = o.Item2, TotalProducedAmount = o.Item3, Active = i == 0, Completed = i == 1 }).ToArray();
+                OrderNumber = o.Item2, TotalProducedAmount = o.Item3, TotalProducedAmountOEE = o.Item3 * 0.8, ApprovedAmountOEE = o.Item3 * 0.6,
+                CycleTimeInSeconds = 12, GoalCycleTimeInSeconds = 10, Active = i == 0, Completed = i == 1 }).ToArray();
 
         public static readonly OT_Task[] Tasks = new[]
         {
@@ -118,12 +119,7 @@ namespace BRATAFEN.BL.Tests
 
             var records = new JArray();
             var dayEnd = Day.ToDate.AddSeconds(1);
-            var json = JsonSerializer.Create(new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
-            void Add(string type, int id, object value, DateTime? from = null, DateTime? to = null, string level = null) => records.Add(new JObject
-            {
-                ["type"] = type, ["level"] = level ?? (id < 10 ? "Site" : id < 100 ? "Department" : id < 1000 ? "OperatorStation" : "ProdPlace"),
-                ["id"] = id, ["from"] = from ?? Day.FromDate, ["to"] = to ?? dayEnd, ["value"] = JObject.FromObject(value, json)
-            });
+            void Add(string type, int id, object value, DateTime? from = null, DateTime? to = null, string level = null) => records.Add(Record(type, id, value, from, to, level));
 
             foreach (var id in Units)
             {
@@ -171,5 +167,17 @@ namespace BRATAFEN.BL.Tests
             File.WriteAllText(path, records.ToString());
             return path;
         }
+
+        /// <summary>A store record of the unit id, within Day unless a period is given; the level follows from the id unless given.</summary>
+        public static JObject Record(string type, int id, object value, DateTime? from = null, DateTime? to = null, string level = null) => new JObject
+        {
+            ["type"] = type, ["level"] = level ?? (id < 10 ? "Site" : id < 100 ? "Department" : id < 1000 ? "OperatorStation" : "ProdPlace"),
+            ["id"] = id, ["from"] = from ?? Day.FromDate, ["to"] = to ?? Day.ToDate.AddSeconds(1),
+            ["value"] = JObject.FromObject(value, JsonSerializer.Create(new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }))
+        };
+
+        /// <summary>Rewrites the store with the records that pass the filter, then the added ones.</summary>
+        public static void Change(string store, Func<JObject, bool> keep, params JObject[] added)
+            => File.WriteAllText(store, new JArray(JArray.Parse(File.ReadAllText(store)).Cast<JObject>().Where(keep).Concat(added)).ToString());
     }
 }

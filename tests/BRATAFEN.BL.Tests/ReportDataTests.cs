@@ -58,6 +58,89 @@ namespace BRATAFEN.BL.Tests
                 losses.PP_DTType_Data.Select(d => (d.PP_DTType_Name, R(d.PP_DTType_TotalDuration_h), R(d.PP_Downtime_Duration_Ratio_Per_Planned_Production))));
         }
 
+        /// <summary>A unit's produced amount within Day: 100 pieces per planned hour.</summary>
+        private static double Produced(params int[] ids) => ids.Sum(id => DayOee[id].Sum(o => o.PlanProdTimeInHours) * 100);
+
+        [Fact]
+        public void SpeedLossIsTheCycleTimeAboveTheGoalOverTheProducedAmount()
+        {
+            var source = Source();
+            var pp = source.Production_Place_Data.Single(r => r.Get_Id() == Machine1);
+
+            // Every unit's speed: cycle time 30 s against a goal of 25 s; the summary takes the selected machines together.
+            Assert.Equal((R(5 / Produced(Machine1)), R(5 / Produced(Department)), R(5 / Produced(Machine1, Machine2))),
+                (R(pp.PP_Speed_Data.PP_Measured_Speed_Loss), R(source.Department_Data.Single().Department_Speed_Data.Department_Measured_Speed_Loss),
+                    R(source.Summary_Data.S_Speed_Data.S_Measured_Speed_Loss)));
+            // Orders: 12 s against 10 s over the order's produced amount in OEE time.
+            Assert.Equal(Orders.Where(o => o.ProdPlace_Id == Machine1).Select(o => R(2 / o.TotalProducedAmountOEE)),
+                pp.PP_Orders_Data.PP_Order_Details.Select(d => R(d.OD_per_PP_Measured_Speed_Loss)));
+        }
+
+        [Fact]
+        public void QualityRatioIsTheApprovedOverTheProducedAmountInOeeTime()
+        {
+            var source = Source();
+            // Each order approves 0.6 and produces 0.8 of its total amount in OEE time.
+            double ratio = R(0.6 / 0.8);
+
+            Assert.All(source.Production_Place_Data.SelectMany(pp => pp.PP_Orders_Data.PP_Order_Details), d => Assert.Equal(ratio, R(d.OD_per_PP_Quality_Ratio)));
+            Assert.All(source.Orders_Data.OD_per_Operator_Station, d => Assert.Equal(ratio, R(d.OD_per_OS_Quality_Ratio)));
+            Assert.Equal(ratio, R(source.Summary_Data.S_Produced_Amount_Distribution.S_Quality_Ratio));
+        }
+
+        [Fact]
+        public void OrderOnTwoStationsIsListedAtEach()
+        {
+            var order = Orders.First(o => o.ProdPlace_Id == Machine1);
+            Change(store, record => true, Record("OrderStat", Machine2, new OrderStat { ProdPlace_Id = Machine2, OperatorStationId = Station2, OrderId = order.OrderId,
+                OrderNumber = order.OrderNumber, TotalProducedAmount = 50 }));
+
+            var rows = Source().Orders_Data.OD_per_Operator_Station.Where(d => d.OD_per_OS_Order_No == order.OrderNumber);
+
+            Assert.Equal(new[] { Names[Station1], Names[Station2] }, rows.Select(d => d.OD_per_OS_OperatorStationName).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void DowntimeTypesCountInTheirOwnLossOnly()
+        {
+            // Machine 1000 also has 30 min of quality loss, 20 min of coded speed loss and 15 min of production downtime (loss group 0).
+            Change(store, record => true, new[] { (3, LossType.Quality, 30), (4, LossType.PerformanceCoded, 20), (5, LossType.None, 15) }.Select(d => Record("DowntimeTypeStat", Machine1,
+                new DowntimeTypeStat { DTTypeId = d.Item1, DTTypeName = "Type " + d.Item1, DTTypeNameLocalized = "Type " + d.Item1, LossType = d.Item2, DowntimeTime = TimeSpan.FromMinutes(d.Item3) })).ToArray());
+
+            var pp = Source().Production_Place_Data.Single(r => r.Get_Id() == Machine1);
+
+            Assert.Equal(0.5, R(pp.PP_Losses_Data.PP_Coded_Quality_Loss_Time_hr));
+            // The run-time slice is the production time and the production downtime, in minutes.
+            Assert.Equal(R((DayOee[Machine1].Sum(o => o.PlanProdTimeInHours) + 0.25) * 60), R(pp.PP_Planned_Production_Time_Distribution_Data.Last().PP_Planned_Production_Time_Distribution_Data_Value));
+        }
+
+        [Fact]
+        public void DayTypesBeyondTheHundredMergeWithTheirOccasions()
+        {
+            // 101 downtime types on one day: the 99 longest stay, the 100th (201 s) and the shortest (two occasions of 10 s) merge.
+            Change(store, record => (string)record["type"] != "DowntimeStatistics", Enumerable.Range(0, 102).Select(i => Record("DowntimeStatistics", Machine1, new
+            {
+                ProdPlace_Id = Machine1, DTType_Id = Math.Min(i, 100), DTTypeNameLocalized = "Type " + Math.Min(i, 100), BeginTime = Day.FromDate.AddHours(1),
+                EndTime = Day.FromDate.AddHours(2), DowntimeWithinSpecifiedPeriod = i < 100 ? 300 - i : 10
+            })).ToArray());
+
+            var merged = Source().Date_Data.DD_DTT_Data.Last();
+
+            Assert.Equal(("c_AllOthers", 3, R(221 / 60.0)), (merged.DD_DTTName, merged.DD_DTT_DTOccasions_Count, R(merged.DD_DTT_DTDuration_min)));
+        }
+
+        [Fact]
+        public void UnitWithoutOeeOrSpeedHasNoGoalTimeAndNoScrapLoss()
+        {
+            Change(store, record => !((string)record["type"] == "Oee" && (int)record["id"] == Machine2 || (string)record["type"] == "Speed"));
+            var source = Source();
+
+            Assert.Equal(0, source.Production_Place_Data.Single(r => r.Get_Id() == Machine2).PP_OEE_Data.PP_OEEGoal_Time_InHours);
+            Assert.Null(source.Production_Place_Data.Single(r => r.Get_Id() == Machine2).PP_Produced_Amount_Distribution.PP_Scrap_Loss);
+            Assert.Null(source.Department_Data.Single().Department_Produced_Amount_Distribution.Department_Scrap_Loss);
+            Assert.Null(source.Site_Data.Single().Site_Produced_Amount_Distribution.Site_Scrap_Loss);
+        }
+
         [Fact]
         public void DepartmentGivesItsDowntimeTypes()
         {

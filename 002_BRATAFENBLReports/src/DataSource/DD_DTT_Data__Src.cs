@@ -23,8 +23,7 @@ namespace BRATAFEN.BL.Reports.DataSource
 
 
         /// <summary>
-        /// Builds the merged row; its count is the number of merged type rows, not of downtime
-        /// occurrences.
+        /// Builds the merged row; its count is the sum of the merged types' downtime occurrences.
         /// </summary>
         internal DD_DTT_Data__Src(IEnumerable<DD_DTT_Data__Src> list, string name, string color)
         {
@@ -32,7 +31,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             DD_Day = first.DD_Day;
             DD_DTTName = name;
             DD_DTT_DTDuration_min = list.Sum(dto => dto.DD_DTT_DTDuration_min);
-            DD_DTT_DTOccasions_Count = list.Count();
+            DD_DTT_DTOccasions_Count = list.Sum(dto => dto.DD_DTT_DTOccasions_Count);
             DD_DTT_Color = color;
         }
 

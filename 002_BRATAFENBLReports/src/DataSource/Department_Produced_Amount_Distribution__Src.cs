@@ -57,7 +57,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         /// </summary>
         public double? Department_Quality_Ratio => MathExtension.SafeDivisionWhenZero(
             Department_Approved_Amount_OEE.GetValueOrDefault(),
-            Department_Produced_Amount.GetValueOrDefault(), 0);
+            Department_Produced_Amount_OEE.GetValueOrDefault(), 0);
 
         public double? Department_Scrapped_Amount_OEE => depDataSource.GetOeeAmount()?.ScrappedAmount;
 
@@ -65,7 +65,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         {
             get
             {
-                var ct = depDataSource.GetSpeed().CycleTimeGoalInSecs;
+                var ct = depDataSource.GetSpeed()?.CycleTimeGoalInSecs;
                 var scrapped = Department_Scrapped_Amount_OEE;
 
                 // No OEE scrap amount means no scrap loss.

@@ -38,7 +38,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             {
                 // A missing data source or amount counts as 0 produced.
                 double amount = depDataSource?.GetOeeAmount()?.TotalProducedAmount ?? 0;
-                double loss = MathExtension.SafeDivisionWhenZero(Department_Cycle_Time ?? (0 - Department_Cycle_Time ?? 0), amount, 0);
+                double loss = MathExtension.SafeDivisionWhenZero((Department_Cycle_Time ?? 0) - (Department_Goal_Cycle_Time ?? 0), amount, 0);
                 // Negative results are clamped to 0.
                 return loss < 0 ? 0 : loss;
             }

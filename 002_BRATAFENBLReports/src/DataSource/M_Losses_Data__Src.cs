@@ -35,11 +35,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         internal double M_Speed_Loss_Time_hr => oeeData?.SpeedLossInHours ?? 0;
         internal double M_Coded_Speed_Loss_Time_hr => dtTypes?.Where(t => t.LossType == LossType.PerformanceCoded).Sum(t => t.DowntimeTime.TotalHours) ?? 0;
         internal double M_Coded_Performance_Loss_Time_hr => dtTypes?.Where(t => t.LossType == LossType.PerformanceCoded || t.LossType == LossType.PerformanceNotCoded).Sum(t => t.DowntimeTime.TotalHours) ?? 0;
-        /// <summary>
-        /// Counts PerformanceCoded as well as Quality, so coded performance time appears in both
-        /// this and the coded-speed total.
-        /// </summary>
-        internal double M_Coded_Quality_Loss_Time_hr => dtTypes?.Where(t => t.LossType == LossType.PerformanceCoded || t.LossType == LossType.Quality).Sum(t => t.DowntimeTime.TotalHours) ?? 0;
+        internal double M_Coded_Quality_Loss_Time_hr => dtTypes?.Where(t => t.LossType == LossType.Quality).Sum(t => t.DowntimeTime.TotalHours) ?? 0;
         internal double M_Perfomance_Loss_Time_hr => oeeData?.PerformanceLossInHours ?? 0;
         internal double M_Quality_Loss_Time_hr => oeeData?.QualityLossInHours ?? 0;
         internal double M_Planned_Production_Time_hr => oeeData?.PlanProdTimeInHours ?? 0;

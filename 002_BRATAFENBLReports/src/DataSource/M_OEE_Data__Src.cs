@@ -48,10 +48,9 @@ namespace BRATAFEN.BL.Reports.DataSource
         internal double M_OEE_Time_InMins { get { return M_OEE_Time.TotalMinutes; } }
         internal double M_OEE_Time_InHours { get { return M_OEE_Time.TotalHours; } }
         /// <summary>
-        /// Unlike M_OEE_Time there is no null check here, so a missing OEE record throws instead of
-        /// returning zero.
+        /// Like M_OEE_Time, a missing OEE record gives a zero duration.
         /// </summary>
-        internal TimeSpan M_OEEGoal_Time { get { return (oeeData ?? dataSource.GetOee(dataSource.entityType)).OeeGoalTime; } }
+        internal TimeSpan M_OEEGoal_Time { get { return (oeeData ?? dataSource.GetOee(dataSource.entityType))?.OeeGoalTime ?? TimeSpan.Zero; } }
         internal double M_OEEGoal_Time_InMins { get { return M_OEEGoal_Time.TotalMinutes; } }
         internal double M_OEEGoal_Time_InHours { get { return M_OEEGoal_Time.TotalHours; } }
         internal double? M_OEE_Goal { get { return (oeeData ?? dataSource.GetOee(dataSource.entityType))?.OEEGoal; } }

@@ -41,8 +41,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             M_Production_Time_Outside_Orders_hr = (timeData ?? src.GetRealProductionTime())?.ProductionTimeOutsideOrdersInHours;
             M_Production_Time_Except_Losses_hr = dataSource.GetProductionTimeExceptLosses(timeData, dtoList);
             M_OEE_Non_Availablity_Losses_hr = dataSource.GetOeeNonAvailabilityDtosLossesHour(dtoList);
-            // This always calls GetOee and ignores oeeData, unlike the hour values above.
-            M_Planned_Production_Time_Sec = src.GetOee(src.entityType)?.PlanProdTimeInSeconds;
+            M_Planned_Production_Time_Sec = (oeeData ?? src.GetOee(src.entityType))?.PlanProdTimeInSeconds;
 
             // Percentage values
             M_Production_Time_perc = MathExtension.SafeDivisionWhenZero(M_Production_Time_hr, M_Production_Time_hr + M_Excluded_from_OEE_time_hr, 0);

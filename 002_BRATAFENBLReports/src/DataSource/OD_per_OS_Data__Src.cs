@@ -127,7 +127,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             // gain.
             OD_per_OS_Measured_Speed_Loss = measuredSpeedLoss < 0 ? 0 : measuredSpeedLoss;
             OD_per_OS_Scrap_Loss = firstOrder.TotalScrappedAmountOEE * firstOrder.GoalCycleTimeInSeconds;
-            OD_per_OS_Quality_Ratio = firstOrder.ApprovedAmountOEE.SafeDivisionWhenZero(firstOrder.TotalProducedAmount);
+            OD_per_OS_Quality_Ratio = firstOrder.ApprovedAmountOEE.SafeDivisionWhenZero(firstOrder.TotalProducedAmountOEE);
             OD_per_OS_Techical_Availability_Loss_hr = orders.Sum(o => o.TechnicalAvailabilityLoss / (double)3600);
             OD_per_OS_Availability_Loss_hr = orders.Sum(o => o.AvailLoss / (double)3600);
             OD_per_OS_Performance_Loss_hr = orders.Sum(o => o.PerformanceLoss / (double)3600);

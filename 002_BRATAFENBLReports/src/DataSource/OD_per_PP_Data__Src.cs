@@ -149,20 +149,19 @@ namespace BRATAFEN.BL.Reports.DataSource
             // example 90 and 80 give 72; it is null when either is null.
             OD_per_PP_Availability_Performance = (OD_per_PP_Availability * OD_per_PP_Performance) / 100;
 
-            // With no measured cycle time the goal cycle time is negated, so the quotient below
-            // goes negative and is then clamped to 0; a row without a measured cycle time
-            // therefore never reports a speed loss.
-            var ct = this.OD_per_PP_Cycle_Time ?? (-(this.OD_per_PP_Goal_Cycle_Time ?? 0));
-            // The measured cycle time is spread over the OEE produced amount, for example 30 s
-            // over 10 pieces gives 3; with no OEE produced amount the divisor is 0 and the result
-            // falls back to 0.
+            // The measured cycle time less the goal; with no measured cycle time the difference
+            // is negative and is then clamped to 0, so such a row never reports a speed loss.
+            var ct = (this.OD_per_PP_Cycle_Time ?? 0) - (this.OD_per_PP_Goal_Cycle_Time ?? 0);
+            // The difference is spread over the OEE produced amount, for example 30 s over 10
+            // pieces gives 3; with no OEE produced amount the divisor is 0 and the result falls
+            // back to 0.
             var msl = (ct.SafeDivisionWhenZero(this.OD_per_PP_Produced_Amount_OEE ?? 0, 0));
             OD_per_PP_Measured_Speed_Loss = msl < 0 ? 0 : msl;
 
             OD_per_PP_Scrap_Loss = order.TotalScrappedAmountOEE * order.GoalCycleTimeInSeconds;
-            // The OEE approved amount is divided by the total produced amount rather than the OEE
-            // produced amount; when the total produced amount is 0 the ratio is 0.
-            OD_per_PP_Quality_Ratio = order.ApprovedAmountOEE.SafeDivisionWhenZero(order.TotalProducedAmount, 0);
+            // The OEE approved amount is divided by the OEE produced amount; when that is 0 the
+            // ratio is 0.
+            OD_per_PP_Quality_Ratio = order.ApprovedAmountOEE.SafeDivisionWhenZero(order.TotalProducedAmountOEE, 0);
             // The loss values are held in seconds and are shown in hours, for example 7200 gives
             // 2.
             OD_per_PP_Techical_Availability_Loss_hr = order.TechnicalAvailabilityLoss / 3600;

@@ -73,9 +73,9 @@ namespace BRATAFEN.BL.Reports.DataSource
         {
             get
             {
-                // Approved OEE amount is divided by the total produced amount, not the OEE-counted
-                // amount; a zero divisor is handled by SafeDivisionWhenZero.
-                return (OS_Approved_Amount_OEE ?? 0).SafeDivisionWhenZero(OS_Produced_Amount ?? 0);
+                // Approved OEE amount is divided by the OEE-counted produced amount; a zero divisor
+                // is handled by SafeDivisionWhenZero.
+                return (OS_Approved_Amount_OEE ?? 0).SafeDivisionWhenZero(OS_Produced_Amount_OEE ?? 0);
             }
         }
 

@@ -53,11 +53,11 @@ namespace BRATAFEN.BL.Reports.DataSource {
 
 
         /// <summary>
-        /// One row per order; station name and sort index are taken from the first entry of each
-        /// group, so an order spread over several stations shows only the first.
+        /// One row per order and operator station; an order spread over several stations shows
+        /// once at each.
         /// </summary>
         public List<OD_per_OS_Data__Src> OD_per_Operator_Station=>
-        orderDetailedInfo?.GroupBy(order => order.OrderId)
+        orderDetailedInfo?.GroupBy(order => new { order.OrderId, order.OperatorStationId })
             .Select(orders =>
                 new OD_per_OS_Data__Src(orders.ToList(),
                     singleDataSrc.GetOperatorStationById(orders.First().OperatorStationId)?.Name,

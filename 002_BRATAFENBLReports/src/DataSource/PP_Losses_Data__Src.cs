@@ -112,7 +112,7 @@ namespace BRATAFEN.BL.Reports.DataSource
                 // Add empty DT item(s) if list is less than 'maxChartItemsCount' (5)
                 while (chartList?.Count() < maxChartItemsCount)
                     chartList.Add(new PP_Top5_AvailabilityLoss_DTTypes_ChartItem(
-                        " ".PadRight(chartList?.Count() ?? 0), 
+                        " ".PadRight((chartList?.Count() ?? 0) + 1), 
                         0,
                         "#FFFFFF"));
 

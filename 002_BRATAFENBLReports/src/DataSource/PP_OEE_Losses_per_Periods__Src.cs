@@ -40,8 +40,8 @@ namespace BRATAFEN.BL.Reports.DataSource
         public double PP_OEE_ProductionOutsideSchedule_per_Periods => -2000;
 
         /// <summary>
-        /// Throws InvalidOperationException when Availability has no value.
+        /// A missing availability reads as 0.
         /// </summary>
-        public double PP_OEE_Availability_per_Periods => OeeData.Availability.Value;
+        public double PP_OEE_Availability_per_Periods => OeeData.Availability.GetValueOrDefault();
     }
 }

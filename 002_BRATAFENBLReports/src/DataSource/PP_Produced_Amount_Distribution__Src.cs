@@ -63,8 +63,8 @@ namespace BRATAFEN.BL.Reports.DataSource
         {
             get
             {
-                // Approved / Total
-                return PP_Approved_Amount_OEE.GetValueOrDefault().SafeDivisionWhenZero(PP_Produced_Amount.GetValueOrDefault());
+                // Approved / Total, both in OEE time
+                return PP_Approved_Amount_OEE.GetValueOrDefault().SafeDivisionWhenZero(PP_Produced_Amount_OEE.GetValueOrDefault());
             }
         }
 
@@ -75,8 +75,8 @@ namespace BRATAFEN.BL.Reports.DataSource
             get
             {
                 // Goal cycle seconds times scrapped OEE amount, for example 2.5 s × 40 = 100 s.
-                // Null when there is no scrapped amount.
-                double scrapLoss = ppDataSource.GetSpeed().CycleTimeGoalInSecs;
+                // Null when there is no scrapped amount or no speed.
+                double? scrapLoss = ppDataSource.GetSpeed()?.CycleTimeGoalInSecs;
 
                 double? scrappedAmount = PP_Scrapped_Amount_OEE;
                 if (scrappedAmount == null)

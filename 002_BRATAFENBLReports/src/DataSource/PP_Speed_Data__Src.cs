@@ -32,7 +32,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             get
             {
                 double totalProduced = ppDataSource?.GetOeeAmount()?.TotalProducedAmount ?? 0;
-                double speedLoss = (PP_Cycle_Time ?? (0 - PP_Cycle_Time ?? 0))
+                double speedLoss = ((PP_Cycle_Time ?? 0) - (PP_Goal_Cycle_Time ?? 0))
                     .SafeDivisionWhenZero(totalProduced);
                 // Never negative: a result below zero is reported as 0.
                 speedLoss = speedLoss < 0 ? 0 : speedLoss;

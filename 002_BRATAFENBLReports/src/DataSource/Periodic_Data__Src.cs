@@ -71,8 +71,8 @@ namespace BRATAFEN.BL.Reports.DataSource {
             TotalProducedAmountOnOrders = orders?.Sum(o => o.TotalProducedAmount) ?? 0;
             // Loading is planned time over available time, capped at 100. NumberOfDays is read
             // from PeriodStart and PeriodEnd, so those must be set above this line. A zero day
-            // count or a zero TotalTimePerDayFor17a makes the denominator zero.
-            LoadingFor17a = PlanProdTimeInHours > (NumberOfDays* ppSrc.TotalTimePerDayFor17a) ? 100 : (100 * PlanProdTimeInHours) / (NumberOfDays* ppSrc.TotalTimePerDayFor17a);
+            // count or a zero TotalTimePerDayFor17a makes the denominator zero, which gives 0.
+            LoadingFor17a = PlanProdTimeInHours > (NumberOfDays* ppSrc.TotalTimePerDayFor17a) ? 100 : (100 * PlanProdTimeInHours).SafeDivisionWhenZero(NumberOfDays* ppSrc.TotalTimePerDayFor17a);
             AmountGoalOnOrders = orders?.Sum(o => o.AmountGoal) ?? 0;
             ApprovedAmountOnOrders = orders?.Sum(o => o.ApprovedAmountOEE) ?? 0;
             ApprovedAmountGoalOnOrders = orders?.Sum(o => o.ApprovedAmountGoal) ?? 0;
@@ -108,8 +108,7 @@ namespace BRATAFEN.BL.Reports.DataSource {
             var newAggregateModel = new Periodic_Data__Src() { PeriodName = firstModel.PeriodName };
             
             newAggregateModel.PeriodNameList = string.Join(", ", list.Select(p => p.PeriodName));
-            // This takes the first period's name, not its PeriodTypeName.
-            newAggregateModel.PeriodTypeName = firstModel.PeriodName;
+            newAggregateModel.PeriodTypeName = firstModel.PeriodTypeName;
             newAggregateModel.PeriodStart = firstModel.PeriodStart;
             newAggregateModel.PeriodEnd = lastModel.PeriodEnd;
             newAggregateModel.DTTypes = d;

@@ -243,9 +243,8 @@ namespace BRATAFEN.BL.Reports.DataSource
 
         /// <summary>
         /// Availability losses and ungrouped types, in minutes, plus a run-time slice. Run time is
-        /// production hours times 60 plus GetProductionDtoTime. For example, 2 h of production and
-        /// 0.5 h of production downtime give 120 + 0.5 = 120.5. The downtime term is not converted
-        /// to minutes.
+        /// production hours plus GetProductionDtoTime, times 60. For example, 2 h of production and
+        /// 0.5 h of production downtime give 150.
         /// </summary>
         public List<PP_Planned_Production_Time_Distribution_Chart_Item>
             PP_Planned_Production_Time_Distribution_Data =>
@@ -256,7 +255,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             {
                 new PP_Planned_Production_Time_Distribution_Chart_Item(
                     singleDataSource.GlobalizationService.Translate("c_RunTime"),
-                    PP_Time_Distribution.PP_Production_Time_hr.GetValueOrDefault() * 60 + GetProductionDtoTime(),
+                    (PP_Time_Distribution.PP_Production_Time_hr.GetValueOrDefault() + GetProductionDtoTime()) * 60,
                     singleDataSource.Selection.Settings.ExecutionTimeColor)
             }).ToList();
 

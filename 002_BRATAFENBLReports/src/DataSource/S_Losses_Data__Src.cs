@@ -292,6 +292,6 @@ namespace BRATAFEN.BL.Reports.DataSource
       DtTypes?.Where(t => t.LossType == LossType.SpeedLoss || t.LossType == LossType.OtherLoss).Sum(t => t.DowntimeTime.TotalHours) ?? 0;
 
     internal double S_Coded_Quality_Loss_Time_hr =>
-      DtTypes?.Where(t => t.LossType == LossType.SpeedLoss || t.LossType == LossType.QualityLoss).Sum(t => t.DowntimeTime.TotalHours) ?? 0;
+      DtTypes?.Where(t => t.LossType == LossType.QualityLoss).Sum(t => t.DowntimeTime.TotalHours) ?? 0;
   }
 }

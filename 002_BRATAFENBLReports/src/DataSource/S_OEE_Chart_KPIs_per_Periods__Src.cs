@@ -28,10 +28,10 @@ namespace BRATAFEN.BL.Reports.DataSource
     #region Getters
 
         /// <summary>
-        /// OEE arrives as a percentage, so dividing by 100 puts it on the same 0 to 1 scale as the
-        /// loss shares.
+        /// The capped OEE arrives as a percentage, so dividing by 100 puts it on the same 0 to 1
+        /// scale as the loss shares.
         /// </summary>
-        public double S_OEE_Chart_OEE_per_Periods => OeeData.OEE.GetValueOrDefault() / 100.0;
+        public double S_OEE_Chart_OEE_per_Periods => oee / 100.0;
         /// <summary>
         /// With zero planned time the share is 0 rather than a division by zero; e.g. 1800 s of
         /// downtime over 8 h planned gives 0.0625.
@@ -49,9 +49,9 @@ namespace BRATAFEN.BL.Reports.DataSource
         public double S_OEE_Chart_ProductionOutsideSchedule_per_Periods => -2000;
 
         /// <summary>
-        /// Value is read without a null check, so a missing availability throws here.
+        /// A missing availability reads as 0.
         /// </summary>
-        public double S_OEE_Chart_Availability_per_Periods => OeeData.Availability.Value;
+        public double S_OEE_Chart_Availability_per_Periods => OeeData.Availability.GetValueOrDefault();
         public string S_OEE_Chart_Period_Name => periodName;
 
     #endregion

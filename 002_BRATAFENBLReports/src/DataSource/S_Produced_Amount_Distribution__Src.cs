@@ -95,9 +95,9 @@ namespace BRATAFEN.BL.Reports.DataSource {
 
         public double? S_Produced_Amount_Outside_Scheduled_Time => S_Produced_Amount - S_Produced_Amount_OEE;
         /// <summary>
-        /// Approved OEE amount over all produced amount; for example 90 over 100 gives 0.9, and
+        /// Approved OEE amount over the OEE produced amount; for example 90 over 100 gives 0.9, and
         /// null or zero produced goes through SafeDivisionWhenZero.
         /// </summary>
-        public double? S_Quality_Ratio => (S_Approved_Amount_OEE ?? 0).SafeDivisionWhenZero(S_Produced_Amount ?? 0);
+        public double? S_Quality_Ratio => (S_Approved_Amount_OEE ?? 0).SafeDivisionWhenZero(S_Produced_Amount_OEE ?? 0);
     }
 }

@@ -60,9 +60,9 @@ namespace BRATAFEN.BL.Reports.DataSource {
         public double? S_Measured_Speed_Loss {
             get {
                 var produced = summarySrc?.GetOeeAmount()?.Sum(a => a.TotalProducedAmount) ?? 0;
-                // The goal term is used only when the average cycle time is null, and then
-                // negated; a negative result is clamped to 0 below.
-                var goalCycleTime = S_Average_Cycle_Time ?? (0.0 - S_Goal_Cycle_Time) ?? 0;
+                // The average cycle time less the goal, each 0 when missing; a negative result is
+                // clamped to 0 below.
+                var goalCycleTime = (S_Average_Cycle_Time ?? 0) - (S_Goal_Cycle_Time ?? 0);
                 // Divides by the produced amount in OEE time; zero produced goes through
                 // SafeDivisionWhenZero.
                 var res = goalCycleTime.SafeDivisionWhenZero(produced);

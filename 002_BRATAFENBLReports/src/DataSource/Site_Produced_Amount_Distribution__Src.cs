@@ -48,11 +48,11 @@ namespace BRATAFEN.BL.Reports.DataSource
         }
 
         /// <summary>
-        /// Approved OEE amount is divided by the total produced amount (not the OEE amount); the
-        /// result is 0 when nothing was produced.
+        /// Approved OEE amount is divided by the OEE produced amount; the result is 0 when nothing
+        /// was produced.
         /// </summary>
         public double? Site_Quality_Ratio => this.Site_Approved_Amount_OEE
-                                                    .GetValueOrDefault().SafeDivisionWhenZero(this.Site_Produced_Amount.GetValueOrDefault(), 0D);
+                                                    .GetValueOrDefault().SafeDivisionWhenZero(this.Site_Produced_Amount_OEE.GetValueOrDefault(), 0D);
 
         public double? Site_Scrapped_Amount_OEE => this.siteDataSource.GetOeeAmount()?.ScrappedAmount;
 
@@ -60,8 +60,8 @@ namespace BRATAFEN.BL.Reports.DataSource
         {
             get
             {
-                // GetSpeed() is dereferenced without a null check, unlike the amount getters.
-                double cycleTimeGoal = this.siteDataSource.GetSpeed().CycleTimeGoalInSecs;
+                // No speed gives no scrap loss, like a missing amount.
+                double? cycleTimeGoal = this.siteDataSource.GetSpeed()?.CycleTimeGoalInSecs;
                 double? scrapAmountOee = this.Site_Scrapped_Amount_OEE;
                 if (scrapAmountOee == null) return null;
 

@@ -18,7 +18,7 @@ namespace BRATAFEN.BL.Reports.Entity
 
 		private String ColorToStringWithNullAsDefault (System.Drawing.Color color)
 		{
-			String hexColor = Color.ToHexString(color);
+			String hexColor = color.IsEmpty ? null : Color.ToHexString(color);
 			return String.IsNullOrEmpty (hexColor) ? null : hexColor; //если ноль, то для таблицы цвет выставить как Default, что соответствует null в таблице
 		}
 

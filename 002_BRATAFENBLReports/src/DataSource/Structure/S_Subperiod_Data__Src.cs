@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BRATAFEN.BL.Common.Extensions;
 
 using BRATAFEN.BL.Reports.DataSource.Services;
 
@@ -41,10 +42,10 @@ namespace BRATAFEN.BL.Reports.DataSource.Structure
             {
                 // Loading is planned hours as a percentage of available hours, capped at 100.
                 // Example: 120 planned h, 24 h per day, 7 days gives 100*120/168 ≈ 71.4. A missing
-                // planned time counts as 0.
+                // planned time counts as 0, and no available hours give 0.
                 if (S_Subperiod_Time_Distribution_Data.S_Planned_Production_Time_hr.GetValueOrDefault() > (S_Subperiod_Time_Distribution_Data.summarySrc.TotalTimePerDayFor17a * this.NumberOfDays))
                     return 100;
-                else return (double)(100 * S_Subperiod_Time_Distribution_Data.S_Planned_Production_Time_hr.GetValueOrDefault() / (S_Subperiod_Time_Distribution_Data.summarySrc.TotalTimePerDayFor17a * this.NumberOfDays));
+                else return (100 * S_Subperiod_Time_Distribution_Data.S_Planned_Production_Time_hr.GetValueOrDefault()).SafeDivisionWhenZero(S_Subperiod_Time_Distribution_Data.summarySrc.TotalTimePerDayFor17a * this.NumberOfDays);
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BRATAFEN.BL.Common.Extensions;
 using BRATAFEN.BL.Reports.DataSource.Structure.Machines.Product_Place_Data;
 
 namespace BRATAFEN.BL.Reports.DataSource.Structure.Machines.Product_Place_Data
@@ -38,10 +39,10 @@ namespace BRATAFEN.BL.Reports.DataSource.Structure.Machines.Product_Place_Data
             {
                 // Planned hours as a share of available hours, capped at 100. Example: 80 planned
                 // h, 16 h per day, 10 days gives 100*80/160 = 50. Missing planned time counts as
-                // 0.
+                // 0, and no available hours give 0.
                 if (PP_Subperiod_Time_Distribution_Data.PP_Planned_Production_Time_hr.GetValueOrDefault() > (PP_Subperiod_Time_Distribution_Data.ppDataSource.TotalTimePerDayFor17a * this.NumberOfDays))
                     return 100;
-                else return (double)(100 * PP_Subperiod_Time_Distribution_Data.PP_Planned_Production_Time_hr.GetValueOrDefault() / (PP_Subperiod_Time_Distribution_Data.ppDataSource.TotalTimePerDayFor17a * this.NumberOfDays));
+                else return (100 * PP_Subperiod_Time_Distribution_Data.PP_Planned_Production_Time_hr.GetValueOrDefault()).SafeDivisionWhenZero(PP_Subperiod_Time_Distribution_Data.ppDataSource.TotalTimePerDayFor17a * this.NumberOfDays);
             }
         }
 

@@ -12,10 +12,9 @@ namespace BRATAFEN.BL.Reports.DataSource.Structure.Machines.Product_Place_Data.P
         internal PP_Daily_Team_Chart_Data__Src(ShiftStat teamData, String periodName, DateTime periodStart)
         {
             this.PP_Day = periodName;
-            // Falls back to the start date when periodName is not a date; TryParse overwrites dt
-            // with DateTime.MinValue on failure, so a non-date name ends up as MinValue.
-            DateTime dt = periodStart.Date;
-            DateTime.TryParse(periodName, out dt);
+            // Falls back to the start date when periodName is not a date.
+            DateTime dt;
+            if (!DateTime.TryParse(periodName, out dt)) dt = periodStart.Date;
             this.PP_Day_Date = dt;
             this.PP_Team_Name = teamData.TeamName;
             this.PP_Team_ProducedAmountOEE = teamData.ProducedAmountOEE;
