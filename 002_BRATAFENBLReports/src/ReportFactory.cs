@@ -196,7 +196,7 @@ namespace BRATAFEN.BL.Reports
                         id = param.id, ParamName = param.ParamName, ParamValue = param.ParamValue, RepId = param.RepId, Section = param.Section
                     }).ToList(),
                 Code = code,
-                Name = (record.Standard || isShowCustomReport) ? string.Format("c_ReportName_{0}", record.Id) : record.Name.Replace(code + ".", "").Trim(),
+                Name = (record.Standard || isShowCustomReport) ? string.Format("c_ReportName_{0}", record.Id) : record.Name?.Replace(code + ".", "").Trim(),
                 Description = record.Description,
                 Standard = record.Standard,
                 Enabled = record.Enabled,
@@ -437,14 +437,14 @@ namespace BRATAFEN.BL.Reports
                 return null;
             }
 
-            // The PDF goes to a new temporary file. The returned FileStream keeps that file open,
-            // and the caller must dispose it.
+            // The PDF goes to a new temporary file. The returned FileStream keeps that file open
+            // and deletes it when closed, and the caller must dispose it.
             string tempFileName = Path.GetTempFileName();
             if (!ExportToPdf(report, tempFileName, reportSelection))
             {
                 return null;
             }
-            return new FileStream(tempFileName, FileMode.Open);
+            return new FileStream(tempFileName, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose);
         }
 
         public static bool Print(BaseReport report, string printerName)
@@ -455,7 +455,10 @@ namespace BRATAFEN.BL.Reports
             }
 
             // The report is sent to the named printer without showing a dialog.
-            new ReportPrintTool(report).Print(printerName);
+            using (var printTool = new ReportPrintTool(report))
+            {
+                printTool.Print(printerName);
+            }
             return true;
         }
 

@@ -14,7 +14,8 @@ namespace DevExpress.XtraReports.UI
         None,
         AfterBand,
         AfterBandExceptLastEntry,
-        AfterBandExceptLast
+        AfterBandExceptLast,
+        BeforeBandExceptFirstEntry
     }
 
     public enum GroupUnion
@@ -290,7 +291,7 @@ namespace DevExpress.XtraReports.UI
     /// Prints a report. A printer here is a device directory: the report goes as a PDF to
     /// &lt;temp&gt;/printers/&lt;printer name&gt;.pdf.
     /// </summary>
-    public class ReportPrintTool
+    public class ReportPrintTool : IDisposable
     {
         private readonly XtraReport report;
 
@@ -304,6 +305,11 @@ namespace DevExpress.XtraReports.UI
             var directory = Path.Combine(Path.GetTempPath(), "printers");
             Directory.CreateDirectory(directory);
             report.ExportToPdf(Path.Combine(directory, printerName + ".pdf"), report.ExportOptions.Pdf);
+        }
+
+        /// <summary>The stand-in holds no printing resources.</summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -121,7 +121,7 @@ namespace DevExpress.XtraReports.UI
         {
             if (levelIndex == levels.Count)
             {
-                for (int i = 0; i < rows.Count; i++) PrintEntry(reportBase, source, path, rows[i], detail, i == rows.Count - 1);
+                for (int i = 0; i < rows.Count; i++) PrintEntry(reportBase, source, path, rows[i], detail, i == 0, i == rows.Count - 1);
                 return;
             }
 
@@ -152,19 +152,22 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>
-        /// One row: the detail band, then the detail reports (by Level), then the page break if any.
+        /// One row: the detail band with its own page break before or after it, then the detail reports
+        /// (by Level), then the detail report's page break if any.
         /// </summary>
-        private void PrintEntry(XtraReportBase reportBase, object source, string path, object row, DetailBand detail, bool isLast)
+        private void PrintEntry(XtraReportBase reportBase, object source, string path, object row, DetailBand detail, bool isFirst, bool isLast)
         {
+            var pageBreak = detail?.PageBreak ?? PageBreak.None;
+            if (pageBreak == PageBreak.BeforeBandExceptFirstEntry && !isFirst) BreakPage();
             contexts.Add(new RowContext { Source = source, Path = path, Row = row });
             PrintBand(detail, source);
+            if (pageBreak == PageBreak.AfterBand || (!isLast && pageBreak == PageBreak.AfterBandExceptLastEntry)) BreakPage();
             foreach (var detailReport in reportBase.Bands.OfType<DetailReportBand>().OrderBy(d => d.Level).ToList())
                 PrintReportBase(detailReport, source, false);
             contexts.RemoveAt(contexts.Count - 1);
 
-            var pageBreak = detail?.PageBreak ?? PageBreak.None;
-            if (pageBreak == PageBreak.None && reportBase is DetailReportBand) pageBreak = reportBase.PageBreak;
-            if (pageBreak == PageBreak.AfterBand || (!isLast && pageBreak != PageBreak.None)) BreakPage();
+            var reportBreak = reportBase is DetailReportBand && pageBreak == PageBreak.None ? reportBase.PageBreak : PageBreak.None;
+            if (reportBreak == PageBreak.AfterBand || (!isLast && reportBreak != PageBreak.None)) BreakPage();
         }
 
         private void PrintWithRow(object source, string path, object row, Band band)

@@ -86,6 +86,18 @@ namespace BRATAFEN.BL.Tests
         }
 
         [Fact]
+        public void CurrentPeriodInAZoneBehindEndsAtNowInThatZone()
+        {
+            DateService service = Service();
+            const string zone = "America/New_York";
+            var now = TimeZoneInfo.ConvertTime(At(MaxDate), TimeZoneInfo.FindSystemTimeZoneById(zone));
+
+            Assert.Equal(new[] { now, now, now, now }, new[] { service.GetDayRange(At("2024-03-14"), RelativePeriodType.NoRelative, zone),
+                service.GetWeekRange(2024, 11, RelativePeriodType.NoRelative, zone), service.GetMonthRange(2024, 3, RelativePeriodType.NoRelative, zone),
+                service.GetYearRange(2024, RelativePeriodType.NoRelative, zone) }.Select(range => range.ToDate));
+        }
+
+        [Fact]
         public void PeriodAfterMaxDateIsRefused()
         {
             Assert.Throws<ArgumentOutOfRangeException>(() => Service().GetYearRange(2025, RelativePeriodType.NoRelative));
@@ -94,6 +106,7 @@ namespace BRATAFEN.BL.Tests
         [Theory]
         [InlineData("2024-03-10 02:00", "2024-03-11 12:00",
             "2024-03-09: 2024-03-10 02:00:00 - 2024-03-10 06:00:00 | 2024-03-10: 2024-03-10 06:00:00 - 2024-03-11 05:59:59 | 2024-03-11: 2024-03-11 06:00:00 - 2024-03-11 12:00:00")]
+        [InlineData("2024-03-10 02:00", "2024-03-10 04:00", "2024-03-09: 2024-03-10 02:00:00 - 2024-03-10 04:00:00")]
         [InlineData("2024-03-13 06:00", "2024-03-20 00:00",
             "2024-03-13: 2024-03-13 06:00:00 - 2024-03-14 05:59:59 | 2024-03-14: 2024-03-14 06:00:00 - 2024-03-14 10:30:00")]
         public void PeriodSplitsIntoProductionDays(string from, string to, string expected)

@@ -14,7 +14,6 @@ using BRATAFEN.BL.Reports.Layouts;
 using BRATAFEN.BL.Reports.Layouts.Standard;
 using BRATAFEN.BL.Reports.Services;
 using RS_TemplateLayout = BRATAFEN.Data.RS_TemplateLayout;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Translation;
 using Xunit;
@@ -63,20 +62,13 @@ namespace BRATAFEN.BL.Tests
             factory = new ReportFactory(Service(), new Translator(), new AslUrl(store), new LoggedIn());
             Database.Execute(@"INSERT INTO ""RS_TemplateLayout"" (""Template_Id"", ""Data"") VALUES (@p0, @p1)", UserDefined, Layout(4027));
 
-            var records = JArray.Parse(File.ReadAllText(store));
-            records.Add(Record("OrderStat", "ProdPlace", Machine1, LossOrder));
-            records.Add(Record("ScrapByArticle", "OperatorStation", Scrap.station, new { MachineId = Scrap.station, ProductNo = Scrap.article,
-                ScrapTypeId = 2, ScrapTypeName = "Chips", ScrapTypePath = IndirectScrap, ScrappedAmount = 7, ScrapOccasionCount = Scrap.count, ScrapLoss = Scrap.lossSec }));
-            File.WriteAllText(store, records.ToString());
+            Change(store, record => true, Record("OrderStat", Machine1, LossOrder), IndirectScrapRecord(Scrap.station, Scrap.article, Scrap.count, Scrap.lossSec));
         }
 
         public void Dispose() => File.Delete(store);
 
-        private static JObject Record(string type, string level, int id, object value) => new JObject
-        {
-            ["type"] = type, ["level"] = level, ["id"] = id, ["from"] = Day.FromDate, ["to"] = Day.ToDate.AddSeconds(1),
-            ["value"] = JObject.FromObject(value, JsonSerializer.Create(new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }))
-        };
+        private static JObject IndirectScrapRecord(int station, string article, int count, double lossSec) => Record("ScrapByArticle", station, new { MachineId = station,
+            ProductNo = article, ScrapTypeId = 2, ScrapTypeName = "Chips", ScrapTypePath = IndirectScrap, ScrappedAmount = 7, ScrapOccasionCount = count, ScrapLoss = lossSec });
 
         private string Layout(int templateId, string layout = "")
         {
@@ -218,7 +210,8 @@ namespace BRATAFEN.BL.Tests
             }
             AssertHolds(new[] { expected }, PdfLines(copy));
             File.Delete(copy);
-            File.Delete(file);
+            // The temporary PDF goes with its stream.
+            Assert.False(File.Exists(file));
 
             string printer = "Printer " + Guid.NewGuid().ToString("N");
             string printed = Path.Combine(Path.GetTempPath(), "printers", printer + ".pdf");
@@ -227,11 +220,35 @@ namespace BRATAFEN.BL.Tests
             File.Delete(printed);
         }
 
+        [Theory]
+        [InlineData(4155)]
+        [InlineData(4150)]
+        public void EachStationsChartIsOnThePageOfItsName(int templateId)
+        {
+            // Both stations get a chart: a speed loss of article P-7 at station 200 for 16c, an indirect scrap of P-6 at station 100 for 16d2.
+            Change(store, record => true, IndirectScrapRecord(Station1, "P-6", 1, 600), Record("OrderStat", Machine2, new OrderStat
+                { ProdPlace_Id = Machine2, OperatorStationId = Station2, OrderId = 6, OrderNumber = "C-2", ProductNumber = "P-7", TotalProducedAmount = 200, SpeedCalcLoss = 1800 }));
+            var charts = templateId == 4155 ? new[] { (Station1, LossOrder.ProductNumber), (Station2, "P-7") } : new[] { (Station1, "P-6"), (Station2, Scrap.article) };
+            var selection = Selection(templateId, Day, Selected);
+
+            string pdf = Path.Combine(Path.GetTempPath(), $"bratafen-pages-{Guid.NewGuid():N}.pdf");
+            try
+            {
+                Assert.True(ReportFactory.ExportToPdf(factory.CreateReportAndWaitDocument(selection, null), pdf, selection));
+                var pages = Poppler("pdftotext", pdf).Split('\f').Select(page => page.Split('\n').Select(l => l.Trim()).ToList()).ToList();
+                Assert.All(charts, chart => Assert.Contains(Names[chart.Item1], pages.First(page => page.Contains(chart.Item2))));
+            }
+            finally
+            {
+                File.Delete(pdf);
+            }
+        }
+
         [Fact]
         public void FailureWhileBuildingGivesNullWhichIsNeitherExportedNorPrinted()
         {
             // A corrupt record: the OEE getter throws while the document is built.
-            File.WriteAllText(store, new JArray(Record("Oee", "ProdPlace", Machine1, new { OEE = "high" })).ToString());
+            Change(store, record => false, Record("Oee", Machine1, new { OEE = "high" }));
             var selection = Selection(4027, Day, Selected);
 
             var report = factory.CreateReportAndWaitDocument(selection, null);
@@ -281,6 +298,16 @@ namespace BRATAFEN.BL.Tests
                 Assert.Null(specification.AllowedTimePeriods);
                 Assert.True(specification.Standard && specification.HasProdPlaces && !specification.HasTeams);
             }
+        }
+
+        [Fact]
+        public void TemplateWithoutANameHasNoCodeAndNoName()
+        {
+            Database.Execute(@"INSERT INTO ""RS_Template"" (""Id"", ""Description"") VALUES (@p0, 'Unnamed')", Absent);
+
+            var specification = factory.GetReportSpecificationById(Absent);
+
+            Assert.Equal((null, null, "Unnamed"), (specification.Code, specification.Name, specification.Description));
         }
 
         [Theory]

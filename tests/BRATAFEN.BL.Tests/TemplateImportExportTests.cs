@@ -52,6 +52,16 @@ namespace BRATAFEN.BL.Tests
         }
 
         [Fact]
+        public void TemplateNameWithAPathIsExportedIntoTheFolder()
+        {
+            var exporter = new ReportTemplateXmlExporter(folder, "7.1");
+
+            Assert.Equal(ExportFileError.NoError, exporter.Export(new RS_Template { Name = "../Line/overview" }, new RS_TemplateLayout { Data = "<x/>" }));
+            Assert.Matches(@"^Solvilio_ReportTemplate_\.\._Line_overview_\d{6}\.xml$", exporter.FileName);
+            Assert.True(File.Exists(Path.Combine(folder, exporter.FileName)));
+        }
+
+        [Fact]
         public void ExportToAFolderThatCannotBeMadeFails()
         {
             Directory.CreateDirectory(folder);

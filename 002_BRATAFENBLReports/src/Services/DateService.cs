@@ -127,8 +127,9 @@ namespace BRATAFEN.BL.Reports.Services
 				dateTicks = dateTicks.AddDays(-1);
 			// End is inclusive, one second before the next day starts.
 			var dateTicksEndDay = dateTicks.AddDays (1).AddSeconds (-1);
+			// An end capped at MaxDate is in the user's zone, as ThrowOnTimesOutOfRange expects.
 			if (dateTicksEndDay > Config.MaxDate) {
-				dateTicksEndDay = Config.MaxDate;
+				dateTicksEndDay = GetTimezoneDate (Config.MaxDate, userTimeZone);
 			}
 			// Start is raised to MinDate only when the day actually overlaps MinDate.
 			if (dateTicks < Config.MinDate && dateTicksEndDay > Config.MinDate) {
@@ -187,7 +188,7 @@ namespace BRATAFEN.BL.Reports.Services
 				start = Config.MinDate;
 
 			if (end > Config.MaxDate) {
-				end = Config.MaxDate;
+				end = GetTimezoneDate (Config.MaxDate, userTimeZone);
 			}
 
 			if (start > end) {
@@ -217,10 +218,11 @@ namespace BRATAFEN.BL.Reports.Services
 			DateTime dt = selectedRange.FromDate.Date;
 
 			// Hours before the first day start go under the previous date, and that piece ends
-			// exactly at sdate.
+			// exactly at sdate, or at the range's end when that comes first.
 			if (sdate > selectedRange.FromDate) {
-				dictDates.Add (dt.AddDays (-1), new DateRange (selectedRange.FromDate, sdate));
-				dictDates.Add (dt, new DateRange (sdate, edate));
+				dictDates.Add (dt.AddDays (-1), new DateRange (selectedRange.FromDate, sdate > toDate ? toDate : sdate));
+				if (sdate <= toDate)
+					dictDates.Add (dt, new DateRange (sdate, edate));
 			} else
 				dictDates.Add (dt, new DateRange (selectedRange.FromDate, edate));
 
@@ -363,7 +365,7 @@ namespace BRATAFEN.BL.Reports.Services
 			DateTime lastJan = firstJan.AddDays (WEEK_SIZE).AddSeconds (-1);
 
 			if (lastJan > Config.MaxDate) {
-				lastJan = Config.MaxDate;
+				lastJan = GetTimezoneDate (Config.MaxDate, userTimeZone);
 			}
 			if (firstJan < Config.MinDate && lastJan > Config.MinDate) {
 				firstJan = Config.MinDate;
@@ -385,7 +387,7 @@ namespace BRATAFEN.BL.Reports.Services
 			if ((firstDay < Config.MinDate) && (firstDay.Year == Config.MinDate.Year) && (firstDay.Month == Config.MinDate.Month))
 				firstDay = Config.MinDate;
 			if (lastDay > Config.MaxDate) {
-				lastDay = Config.MaxDate;
+				lastDay = GetTimezoneDate (Config.MaxDate, userTimeZone);
 			}
 			if (firstDay > lastDay) {
 				firstDay = GetTimezoneDate (firstDay, userTimeZone);
@@ -526,8 +528,8 @@ namespace BRATAFEN.BL.Reports.Services
 		}
 
 		/// <summary>
-		/// periodEnd is exclusive, and start at or after end gives an empty string. Only Month
-		/// steps by months; every other type steps by seven days.
+		/// periodEnd is exclusive, and start at or after end gives an empty string. Each step is one
+		/// period: a month, a year, a production day for shifts, an hour, a minute or a week.
 		/// </summary>
 		public string GetPeriodNameList (PeriodicSelectionType period, DateTime periodStart, DateTime periodEnd)
 		{
@@ -538,6 +540,14 @@ namespace BRATAFEN.BL.Reports.Services
 				period_names_list.Add (GetPeriodName (period, tmpdt));
 				if (period == PeriodicSelectionType.Month)
 					tmpdt = tmpdt.AddMonths (1);
+				else if (period == PeriodicSelectionType.Year)
+					tmpdt = tmpdt.AddYears (1);
+				else if (period == PeriodicSelectionType.Shift)
+					tmpdt = tmpdt.AddDays (1);
+				else if (period == PeriodicSelectionType.Hour)
+					tmpdt = tmpdt.AddHours (1);
+				else if (period == PeriodicSelectionType.Minute)
+					tmpdt = tmpdt.AddMinutes (1);
 				else
 					tmpdt = tmpdt.AddDays (WEEK_SIZE);
 			}

@@ -115,8 +115,9 @@ namespace BRATAFEN.BL.Reports.TemplateImportExport
 				try
 				{
 					// FileName is set before the file is opened, so it holds the attempted name
-					// even when opening fails.
-					FileName = fileNamePrefix + template.Name + "_" + DateTime.Now.ToString("yyMMdd") + ".xml";
+					// even when opening fails. Characters a file name can't hold, path separators
+					// among them, become "_", so the file stays in the export folder.
+					FileName = fileNamePrefix + string.Join("_", (template.Name ?? "").Split(Path.GetInvalidFileNameChars())) + "_" + DateTime.Now.ToString("yyMMdd") + ".xml";
 					// FileMode.Create truncates an existing file, so a second export of the same
 					// template on the same day replaces the first.
 					using (FileStream fileStream = new FileStream(Path.Combine(absolutePath, FileName), FileMode.Create))

@@ -901,7 +901,7 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard {
             this.FinishedDetailedInTimePercentFooter.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.FinishedDetailedInTimePercentFooter.Dpi = 254F;
             this.FinishedDetailedInTimePercentFooter.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([OT_PP_Finished_in_Time_Count])/sumSum([OT_PP_Planned_Count])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif(sumSum([OT_PP_Finished_Count]) = 0, 0, sumSum([OT_PP_Finished_in_Time_Count])/sumSum([OT_PP_Finished_Count]))")});
             this.FinishedDetailedInTimePercentFooter.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.FinishedDetailedInTimePercentFooter.Name = "FinishedDetailedInTimePercentFooter";
             this.FinishedDetailedInTimePercentFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 10, 10, 254F);
@@ -1012,7 +1012,7 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard {
             this.FinishedDetailedNotInTimePercentFooter.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.FinishedDetailedNotInTimePercentFooter.Dpi = 254F;
             this.FinishedDetailedNotInTimePercentFooter.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([OT_PP_Finished_not_in_Time_Count])/sumSum([OT_PP_Planned_Count])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif(sumSum([OT_PP_Finished_Count]) = 0, 0, sumSum([OT_PP_Finished_not_in_Time_Count])/sumSum([OT_PP_Finished_Count]))")});
             this.FinishedDetailedNotInTimePercentFooter.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.FinishedDetailedNotInTimePercentFooter.Name = "FinishedDetailedNotInTimePercentFooter";
             this.FinishedDetailedNotInTimePercentFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 10, 10, 254F);

@@ -883,7 +883,7 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard
             // 
             this.FinishedInTimeTaskPercent.Dpi = 254F;
             this.FinishedInTimeTaskPercent.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([OT_PP_Finished_in_Time_Count])/sumSum([OT_PP_Finished_Count])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif(sumSum([OT_PP_Finished_Count]) = 0, 0, sumSum([OT_PP_Finished_in_Time_Count])/sumSum([OT_PP_Finished_Count]))")});
             this.FinishedInTimeTaskPercent.Name = "FinishedInTimeTaskPercent";
             xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.FinishedInTimeTaskPercent.Summary = xrSummary4;
@@ -953,7 +953,7 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard
             // 
             this.FinishedNotInTimeTaskPercent.Dpi = 254F;
             this.FinishedNotInTimeTaskPercent.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([OT_PP_Finished_not_in_Time_Count])/sumSum([OT_PP_Finished_Count])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif(sumSum([OT_PP_Finished_Count]) = 0, 0, sumSum([OT_PP_Finished_not_in_Time_Count])/sumSum([OT_PP_Finished_Count]))")});
             this.FinishedNotInTimeTaskPercent.Name = "FinishedNotInTimeTaskPercent";
             xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.FinishedNotInTimeTaskPercent.Summary = xrSummary6;
@@ -1147,8 +1147,8 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard
             // 
             this.xrTableCell53.Dpi = 254F;
             this.xrTableCell53.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([OT_PP_Individual_Task_Data][[OT_PP_Is_Within_Tolerance]].Count())/sumSum(" +
-                    "[OT_PP_Planned_With_Tolerance_Count])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif(sumSum([OT_PP_Planned_With_Tolerance_Count]) = 0, 0, sumSum([OT_PP_Individual_Task_Data][[OT_PP_Is_Within_Tolerance]].Count())/sumSum(" +
+                    "[OT_PP_Planned_With_Tolerance_Count]))")});
             this.xrTableCell53.Name = "xrTableCell53";
             xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.xrTableCell53.Summary = xrSummary11;
@@ -1170,9 +1170,9 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard
             // 
             this.xrTableCell55.Dpi = 254F;
             this.xrTableCell55.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([OT_PP_Individual_Task_Data].Sum([OT_PP_Subtasks_Data][[OT_PP_Ots_Is_Withi" +
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif(sumSum([OT_PP_Individual_Task_Data].Sum([OT_PP_Subtasks_With_Tolerance_Count])) = 0, 0, sumSum([OT_PP_Individual_Task_Data].Sum([OT_PP_Subtasks_Data][[OT_PP_Ots_Is_Withi" +
                     "n_Tolerance]].Count()))/sumSum([OT_PP_Individual_Task_Data].Sum([OT_PP_Subtasks_" +
-                    "With_Tolerance_Count]))")});
+                    "With_Tolerance_Count])))")});
             this.xrTableCell55.Name = "xrTableCell55";
             xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.xrTableCell55.Summary = xrSummary13;
@@ -1214,8 +1214,8 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard
             // 
             this.xrTableCell58.Dpi = 254F;
             this.xrTableCell58.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([OT_PP_Individual_Task_Data][[OT_PP_Is_Out_Tolerance]].Count())/sumSum([OT" +
-                    "_PP_Planned_With_Tolerance_Count])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif(sumSum([OT_PP_Planned_With_Tolerance_Count]) = 0, 0, sumSum([OT_PP_Individual_Task_Data][[OT_PP_Is_Out_Tolerance]].Count())/sumSum([OT" +
+                    "_PP_Planned_With_Tolerance_Count]))")});
             this.xrTableCell58.Name = "xrTableCell58";
             xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.xrTableCell58.Summary = xrSummary15;
@@ -1237,9 +1237,9 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard
             // 
             this.xrTableCell60.Dpi = 254F;
             this.xrTableCell60.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([OT_PP_Individual_Task_Data].Sum([OT_PP_Subtasks_Data][[OT_PP_Ots_Is_Out_T" +
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif(sumSum([OT_PP_Individual_Task_Data].Sum([OT_PP_Subtasks_With_Tolerance_Count])) = 0, 0, sumSum([OT_PP_Individual_Task_Data].Sum([OT_PP_Subtasks_Data][[OT_PP_Ots_Is_Out_T" +
                     "olerance]].Count()))/sumSum([OT_PP_Individual_Task_Data].Sum([OT_PP_Subtasks_Wit" +
-                    "h_Tolerance_Count]))")});
+                    "h_Tolerance_Count])))")});
             this.xrTableCell60.Name = "xrTableCell60";
             xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.xrTableCell60.Summary = xrSummary17;

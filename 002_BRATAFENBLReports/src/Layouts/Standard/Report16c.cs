@@ -236,7 +236,7 @@ namespace BRATAFEN.BL.Reports.Layouts.Standard
             Detail1.Dpi = 254F;
             Detail1.HeightF = 66.14584F;
             Detail1.Name = "Detail1";
-            Detail1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
+            Detail1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
             Detail1.SortFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("CustomSortOrder", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             // 

@@ -268,7 +268,7 @@ public class Report16d2 : LandscapeReport
 		((DevExpress.XtraReports.UI.XRControl)(this.Detail1)).Dpi = 254F;
 		((DevExpress.XtraReports.UI.XRControl)(this.Detail1)).HeightF = 66.14584F;
 		((DevExpress.XtraReports.UI.XRControl)(this.Detail1)).Name = "Detail1";
-		((DevExpress.XtraReports.UI.Band)(this.Detail1)).PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
+		((DevExpress.XtraReports.UI.Band)(this.Detail1)).PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
 		this.Detail1.SortFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("CustomSortOrder", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 		// 
