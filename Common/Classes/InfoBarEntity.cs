@@ -69,7 +69,7 @@ namespace BRATAFEN.BL.Common.Classes
         {
             // A zero AmountPerUnit is treated as 1 so the division never fails; 500 approved at 10
             // per unit gives 50 pieces.
-            get { return ApprovedAmount/Convert.ToDouble(AmountPerUnit == 0 ? 1 : AmountPerUnit); }
+            get { return ApprovedAmount/(AmountPerUnit == 0 ? 1 : AmountPerUnit); }
         }
 
         public double? EstimatedAmount { get; set; }
@@ -139,12 +139,12 @@ namespace BRATAFEN.BL.Common.Classes
 
         public double LeftOnOrderPieces
         {
-            get { return LeftOnOrder/Convert.ToDouble(AmountPerUnit == 0 ? 1 : AmountPerUnit); }
+            get { return LeftOnOrder/(AmountPerUnit == 0 ? 1 : AmountPerUnit); }
         }
         public double PlannedAmountPieces
         {
             // A null EstimatedAmount converts to 0, so planned pieces are 0 rather than an error.
-            get { return Convert.ToDouble(EstimatedAmount)/Convert.ToDouble(AmountPerUnit == 0 ? 1 : AmountPerUnit); }
+            get { return Convert.ToDouble(EstimatedAmount)/(AmountPerUnit == 0 ? 1 : AmountPerUnit); }
         }
     }
 }

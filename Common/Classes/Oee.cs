@@ -161,13 +161,13 @@ namespace BRATAFEN.BL.Common.Classes
 
 
         //1. OEETime
-        public TimeSpan OeeTime { get { return TimeSpan.FromSeconds(Math.Pow(PlanProdTimeSpan.TotalSeconds, 1) * OEE.GetValueOrDefault() / 100); } }
+        public TimeSpan OeeTime { get { return TimeSpan.FromSeconds(PlanProdTimeSpan.TotalSeconds * OEE.GetValueOrDefault() / 100); } }
         public double OeeTimeInSecs { get { return OeeTime.TotalSeconds; } }
         public double OeeTimeInMins { get { return OeeTime.TotalMinutes; } }
         public double OeeTimeInHours { get { return OeeTime.TotalHours; } }
 
         //2. OEE Goal Time
-        public TimeSpan OeeGoalTime { get { return TimeSpan.FromSeconds(Math.Pow(PlanProdTimeSpan.TotalSeconds, 1) *(Double)OEEGoal / 100); } }
+        public TimeSpan OeeGoalTime { get { return TimeSpan.FromSeconds(PlanProdTimeSpan.TotalSeconds * OEEGoal / 100); } }
         public double OeeGoalTimeInMins { get { return OeeGoalTime.TotalMinutes; } }
         public double OeeGoalTimeInHours { get { return OeeGoalTime.TotalHours; } }
         /***********************************************/

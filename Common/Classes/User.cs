@@ -95,7 +95,7 @@ namespace BRATAFEN.BL.Common.Classes
             // are parsed from comma-separated text such as "3,7,12" into [3, 7, 12]. An empty
             // string or DBNull gives an empty list. A blank or non-numeric item makes int.Parse
             // throw.
-            var user = new User
+            return new User
             {
                 Id = Convert.ToInt32(row["User_Id"]),
                 Login = row["UserName"].ToString(),
@@ -148,7 +148,6 @@ namespace BRATAFEN.BL.Common.Classes
                 ExternalUserId = CastAs<string>(row, "ExternalUserId", string.Empty),
                 SystemDomain = CastAs<string>(row, "UserSystemUnit", string.Empty)
             };
-            return user;
         }
 
         /// <summary>

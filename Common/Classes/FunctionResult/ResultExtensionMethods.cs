@@ -13,7 +13,7 @@ namespace BRATAFEN.BL.Common.Classes.FunctionResult
         {
             var status = result.IsSuccess ? "Success" : "Error";
             return !result.HasMessage
-                ? $"{status}"
+                ? status
                 : $"{status} \"{result.Message}\"";
         }
 
