@@ -110,7 +110,7 @@ namespace BRATAFEN.BL.Reports.DataSource {
         /// "c_Selection", which is stamped with the current time and built from all periods
         /// together. A null OEE dictionary yields null rather than an empty list.
         /// </summary>
-        private List<T> MapOeeAndDtoToChartPerPeriosData<T>(
+        private List<T> MapOeeAndDtoToChartPerPeriodsData<T>(
             Dictionary<DateTime, Tuple<string, Oee>> oees,
             ILookup<DateTime, DowntimeTypeStat> dttypes,
             Func<DateTime, string, Oee, List<DowntimeTypeStat>, T> creator
@@ -123,10 +123,9 @@ namespace BRATAFEN.BL.Reports.DataSource {
 
             var chartData =
                 from oee in oees
-                let oeeOutput = creator(oee.Key, oee.Value.Item1, oee.Value.Item2, dttypes?.FirstOrDefault(dtt => dtt.Key == oee.Key)?.Where(dtt => dtt.DowntimeTime.TotalSeconds > 0).ToList())
-                select oeeOutput;
+                select creator(oee.Key, oee.Value.Item1, oee.Value.Item2, dttypes?.FirstOrDefault(dtt => dtt.Key == oee.Key)?.Where(dtt => dtt.DowntimeTime.TotalSeconds > 0).ToList());
 
-            var chartSitesData = new List<T> {
+            var selectionChartData = new List<T> {
                 {
                     creator(
                         DateTime.Now,
@@ -139,13 +138,13 @@ namespace BRATAFEN.BL.Reports.DataSource {
 
             // The query above is deferred, so the creator runs for each period only here. The
             // periods come first and the selection entry always comes last.
-            return chartData.Concat(chartSitesData).ToList();
+            return chartData.Concat(selectionChartData).ToList();
         }
 
         private List<T> GetPeriodicData<T>(PeriodicSelectionType type, Func<DateTime, string, Oee, List<DowntimeTypeStat>, T> creator)
             where T : S_OEE_Chart_Losses_per_Periods_Base__Src {
 
-            return MapOeeAndDtoToChartPerPeriosData(
+            return MapOeeAndDtoToChartPerPeriodsData(
                 summarySrc.GetOeeGroupedByPeriods(type),
                 summarySrc.GetDTTypesGroupedByPeriods(type),
                 creator
@@ -154,7 +153,7 @@ namespace BRATAFEN.BL.Reports.DataSource {
 
         public List<S_OEE_Chart_KPIs_per_Periods__Src> S_OEE_Chart_KPIs_per_Periods {
             get {
-                return MapOeeAndDtoToChartPerPeriosData(
+                return MapOeeAndDtoToChartPerPeriodsData(
                     summarySrc.GetOeeGroupedBySelectedPeriods(),
                     summarySrc.GetDTTypesGroupedBySelectedPeriods(),
                     (period, periodString, oee, dttypes) => new S_OEE_Chart_KPIs_per_Periods__Src(period, periodString, oee, dttypes)

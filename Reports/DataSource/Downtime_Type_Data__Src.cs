@@ -48,7 +48,7 @@ namespace BRATAFEN.BL.Reports.DataSource
 
 		private List<DTT_Data_Top100_DTT_per_PP__Src> GetDttypesPerPPLimitedByHundred()
 		{
-			var dtTypeStatsGroingsByPp = singleDataSource
+			var dtTypeStatsGroupingsByPp = singleDataSource
 				   .GetCompleteDowntimeTypesByPp()
 				  ?.SelectMany(  dto => dto.Value  )
 				  .ToList()
@@ -56,18 +56,18 @@ namespace BRATAFEN.BL.Reports.DataSource
 
 			// An empty lookup returns null rather than an empty list, which also keeps the
 			// division below from dividing by zero.
-			if(  dtTypeStatsGroingsByPp == null || dtTypeStatsGroingsByPp.Count() == 0  )
+			if(  dtTypeStatsGroupingsByPp == null || dtTypeStatsGroupingsByPp.Count() == 0  )
 				return null;
 			
 			// The chart budget of 100 entries is split evenly across machines by integer division,
 			// e.g. 3 machines give 33 types each and 150 machines give 0.
 			var maxNumberOfTypesPerPP =
-				100 / dtTypeStatsGroingsByPp.Count();
+				100 / dtTypeStatsGroupingsByPp.Count();
 
 			var pps = singleDataSource.GetOrderedNames( EntityType.Prodplace );
 			var othersName = singleDataSource.GlobalizationService.Translate( "c_AllOthers" );
 
-			return dtTypeStatsGroingsByPp
+			return dtTypeStatsGroupingsByPp
 				  .SelectMany( group =>
 				   {
 					   var ppName = pps
@@ -117,11 +117,11 @@ namespace BRATAFEN.BL.Reports.DataSource
 				  .Select( group =>
 				   {
 					   var ppName = pps?.FirstOrDefault( name => name.Id == @group.Key.Item1 )?.Name;
-					   var ppSortOrderId = pps?.FindIndex( name => name.Id == @group.Key.Item1 ) ?? 0;
+					   var ppSortOrderIndex = pps?.FindIndex( name => name.Id == @group.Key.Item1 ) ?? 0;
 
 					   return new DTT_Data_per_PP__Src(
 						   ppName,
-						   ppSortOrderId,
+						   ppSortOrderIndex,
 						   group.ToList(),
 						   dayRanges,
 						   singleDataSource.Selection.TimeSelection.SelectedTime );

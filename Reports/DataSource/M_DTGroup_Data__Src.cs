@@ -9,10 +9,10 @@ namespace BRATAFEN.BL.Reports.DataSource
     /// </summary>
     public class M_DTGroup_Data__Src
     {
-        internal M_DTGroup_Data__Src(DowntimeTypeGroup dtgroup, double lossSummarySec, double plannedProductionSec, double productionSec, double techicalLossesSec, double durationInSec, int dtoCount)
+        internal M_DTGroup_Data__Src(DowntimeTypeGroup dtgroup, double lossSummarySec, double plannedProductionSec, double productionSec, double technicalLossesSec, double durationInSec, int dtoCount)
         {
             this.M_DTGroup_Id = dtgroup.DTTypeGroup_Id;
-            M_DTGroup_TechnicalLosses_min = techicalLossesSec / 60;
+            M_DTGroup_TechnicalLosses_min = technicalLossesSec / 60;
             M_DTGroup_Name = dtgroup.DTTypeGroupNameLocalized;
             M_DTGroup_Color = dtgroup.Color;
             M_DTGroup_TotalDuration_min = durationInSec / 60;
@@ -20,10 +20,10 @@ namespace BRATAFEN.BL.Reports.DataSource
             M_DTGroup_Losstype_Id = dtgroup.LossType_Id;
             // Groups whose loss type is not Equipment always report 100. For Equipment, production
             // 3600 s and downtime 400 s give 3600 / 4000 * 100 = 90.
-            M_DTGroup_Availability = M_DTGroup_Losstype_Id != (int)LossType.Equipment ? 100 : (1.0 * productionSec).SafeDivisionWhenZero(productionSec + durationInSec, 0) * 100;
+            M_DTGroup_Availability = M_DTGroup_Losstype_Id != (int)LossType.Equipment ? 100 : productionSec.SafeDivisionWhenZero(productionSec + durationInSec, 0) * 100;
             // Computed for every group; technical losses are only nonzero for Equipment groups, so
             // other groups get 100 when production time is positive.
-            M_DTGroup_TechicalAvailability = (1.0 * productionSec).SafeDivisionWhenZero(productionSec + techicalLossesSec, 0) * 100;
+            M_DTGroup_TechicalAvailability = productionSec.SafeDivisionWhenZero(productionSec + technicalLossesSec, 0) * 100;
             // A zero total loss or zero planned time gives 0 instead of a division error.
             M_Downtime_Duration_Ratio_Per_Summary = durationInSec.SafeDivisionWhenZero(lossSummarySec, 0);
             M_DTGroup_Part_of_Total_Loss_prc = M_Downtime_Duration_Ratio_Per_Summary * 100;

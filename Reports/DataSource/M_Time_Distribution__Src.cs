@@ -49,7 +49,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             M_Excluded_from_OEE_time_perc = MathExtension.SafeDivisionWhenZero(M_Excluded_from_OEE_time_hr, M_Total_Time_hr ?? 0, 0);
             // If outside-orders time is null the difference is null and becomes 0.0, not the whole
             // production time.
-            M_Production_Time_Within_Orders_hr = (double?)(M_Production_Time_hr - M_Production_Time_Outside_Orders_hr) ?? 0.0;
+            M_Production_Time_Within_Orders_hr = (M_Production_Time_hr - M_Production_Time_Outside_Orders_hr) ?? 0.0;
             // Valued time is planned time minus availability, performance and quality losses, with
             // missing values counted as zero. Planned 10 minus losses 1, 2 and 0.5 gives 6.5.
             var valuedProdTime = (M_Planned_Production_Time_hr ?? 0.0) - (M_Availability_Losses_Time_hr ?? 0.0) - (M_Performance_Losses_Time_hr ?? 0.0) - (M_Quality_Losses_Time_hr ?? 0.0);

@@ -359,8 +359,8 @@ namespace BRATAFEN.BL.Reports.DataSource
         internal double GetProductionTimeExceptLosses(RealProductionTime realProdData, List<DowntimeTypeStat> dtoList)
         {
             var realProductionTime = (realProdData ?? GetRealProductionTime())?.RealProductionTimeInHours;
-            var dtoLoosesHour = GetOeeNonAvailabilityDtosLossesHour(dtoList);
-            return realProductionTime - dtoLoosesHour ?? 0d;
+            var dtoLossesHour = GetOeeNonAvailabilityDtosLossesHour(dtoList);
+            return realProductionTime - dtoLossesHour ?? 0d;
         }
 
         // DT Types (Or its Parent DT Type) with LossType Property in(6, 5, 4) = SetupLosses, PrivateLosses, FaultLosses

@@ -28,8 +28,8 @@ namespace BRATAFEN.BL.Reports.DataSource
             OD_per_OS_Product_Des = firstOrder.ProductDescription;
             // MedianSpeedInSeconds is a per-second rate, so multiplying, not dividing, gives
             // per-minute and per-hour values.
-            OD_per_OS_Median_Speed_InHours = (firstOrder.MedianSpeedInSeconds * (double)3600);
-            OD_per_OS_Median_Speed_InMins = (firstOrder.MedianSpeedInSeconds * (double)60);
+            OD_per_OS_Median_Speed_InHours = (firstOrder.MedianSpeedInSeconds * 3600);
+            OD_per_OS_Median_Speed_InMins = (firstOrder.MedianSpeedInSeconds * 60);
             OD_per_OS_Median_Speed_InSecs = firstOrder.MedianSpeedInSeconds;
             OD_per_OS_Median_Speed_InUnits = firstOrder.MedianSpeedInUnits;
             OD_per_OS_Median_Cycle_Time = orders.Average((o) => o.MedianCycleTimeInSeconds);

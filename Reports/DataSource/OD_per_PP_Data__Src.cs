@@ -151,12 +151,12 @@ namespace BRATAFEN.BL.Reports.DataSource
 
             // The measured cycle time less the goal; with no measured cycle time the difference
             // is negative and is then clamped to 0, so such a row never reports a speed loss.
-            var ct = (this.OD_per_PP_Cycle_Time ?? 0) - (this.OD_per_PP_Goal_Cycle_Time ?? 0);
+            var cycleTimeOverGoal = (this.OD_per_PP_Cycle_Time ?? 0) - (this.OD_per_PP_Goal_Cycle_Time ?? 0);
             // The difference is spread over the OEE produced amount, for example 30 s over 10
             // pieces gives 3; with no OEE produced amount the divisor is 0 and the result falls
             // back to 0.
-            var msl = (ct.SafeDivisionWhenZero(this.OD_per_PP_Produced_Amount_OEE ?? 0, 0));
-            OD_per_PP_Measured_Speed_Loss = msl < 0 ? 0 : msl;
+            var measuredSpeedLoss = (cycleTimeOverGoal.SafeDivisionWhenZero(this.OD_per_PP_Produced_Amount_OEE ?? 0, 0));
+            OD_per_PP_Measured_Speed_Loss = measuredSpeedLoss < 0 ? 0 : measuredSpeedLoss;
 
             OD_per_PP_Scrap_Loss = order.TotalScrappedAmountOEE * order.GoalCycleTimeInSeconds;
             // The OEE approved amount is divided by the OEE produced amount; when that is 0 the

@@ -92,7 +92,7 @@ namespace BRATAFEN.BL.Reports.DataSource
                     // Hours are converted to seconds so they match the other second-based
                     // arguments.
                     var lossDurationSeconds = OS_Loss_Time_hr * 3600;
-                    OS_DTType_Data__Src dataSrc = new OS_DTType_Data__Src(
+                    return new OS_DTType_Data__Src(
                         new M_DTType_Data__Src(
                         dttype, 
                         dtTypeLossDuration, 
@@ -100,8 +100,6 @@ namespace BRATAFEN.BL.Reports.DataSource
                         allOeeDtosDuration, 
                         dtTypeTotalDurationSeconds, 
                         lossDurationSeconds));
-
-                    return dataSrc;
                 }).ToList();
             }
         }
@@ -116,10 +114,9 @@ namespace BRATAFEN.BL.Reports.DataSource
             {
                 // Each read rebuilds the whole DTType list, because OS_DTType_Data computes it
                 // again on every access.
-                var DTTypeData = OS_DTType_Data;
                 // Each group keeps at most 10 types, longest total duration first. Groups with
                 // fewer types keep them all.
-                return DTTypeData?
+                return OS_DTType_Data?
                     .GroupBy(l => l.OS_DTType_Group_Name_Internal, (key, g) => g.OrderByDescending(d => d.OS_DTType_TotalDuration_min).Take(10))
                     .SelectMany(r => r)
                     .ToList();
