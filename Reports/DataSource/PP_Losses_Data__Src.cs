@@ -18,7 +18,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             // OEE factors arrive as percentages and are stored as fractions; with no OEE data all
             // three become 0, so the availability share is 100 and the other shares are 0.
             Availability = (oeeData?.Availability ?? 0) / 100;
-            Perfomance = (oeeData?.Performance ?? 0) / 100;
+            Performance = (oeeData?.Performance ?? 0) / 100;
             Quality = (oeeData?.Quality ?? 0) / 100;
 
             PP_Loss_Time_hr = M_Loss_Time_hr;
@@ -29,11 +29,11 @@ namespace BRATAFEN.BL.Reports.DataSource
             PP_Perfomance_Loss_Time_hr = M_Perfomance_Loss_Time_hr;
             // Performance loss only counts within the available time, so it is scaled by
             // Availability. Example: availability 80, performance 90 gives 100 * 0.1 * 0.8 = 8.
-            PP_Perfomance_Loss_Time_perc = 100 * (1 - Perfomance) * Availability;
+            PP_Perfomance_Loss_Time_perc = 100 * (1 - Performance) * Availability;
             PP_Quality_Loss_Time_hr = M_Quality_Loss_Time_hr;
             // Quality loss is scaled by both earlier factors, so the three shares plus the OEE
             // itself add up to 100. Example: 80, 90, 95 gives 100 * 0.05 * 0.8 * 0.9 = 3.6.
-            PP_Quality_Loss_Time_perc = 100 * (1 - Quality) * Availability * Perfomance;
+            PP_Quality_Loss_Time_perc = 100 * (1 - Quality) * Availability * Performance;
             PP_Planned_Production_Time_hr = M_Planned_Production_Time_hr;
             PP_Coded_Speed_Loss_Time_hr = M_Coded_Speed_Loss_Time_hr;
             PP_Coded_Perfomance_Loss_Time_hr = M_Coded_Performance_Loss_Time_hr;
@@ -41,7 +41,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         }
 
         private double Availability { get; set; }
-        private double Perfomance { get; set; }
+        private double Performance { get; set; }
         private double Quality { get; set; }
 
         public double PP_Loss_Time_hr { get; }

@@ -76,7 +76,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             {
                 // Goal cycle seconds times scrapped OEE amount, for example 2.5 s × 40 = 100 s.
                 // Null when there is no scrapped amount or no speed.
-                double? scrapLoss = ppDataSource.GetSpeed()?.CycleTimeGoalInSecs;
+                double? goalCycleTimeInSecs = ppDataSource.GetSpeed()?.CycleTimeGoalInSecs;
 
                 double? scrappedAmount = PP_Scrapped_Amount_OEE;
                 if (scrappedAmount == null)
@@ -84,7 +84,7 @@ namespace BRATAFEN.BL.Reports.DataSource
                     return null;
                 }
 
-                return scrapLoss * scrappedAmount.GetValueOrDefault();
+                return goalCycleTimeInSecs * scrappedAmount.GetValueOrDefault();
             }
         }
 

@@ -26,9 +26,7 @@ namespace BRATAFEN.BL.Reports.DataSource {
             string periodName, Oee oee, List<DowntimeTypeStat> dttypes, RealProductionTime productionTime, Speed speedDto,
             List<OrderHistoryStat> orders) {
             this.ppSrc = ppSrc;            
-            // This local is never read; LoadingFor17a below is computed whether or not the report
-            // is a 17a report.
-            var is17aReport = ppSrc.singleDataSource.Is17aReport;            
+            // LoadingFor17a below is computed whether or not the report is a 17a report.
             PeriodName =  periodName;
             PeriodEnd = periodEnd;
             PeriodStart = periodStart;
@@ -50,15 +48,15 @@ namespace BRATAFEN.BL.Reports.DataSource {
             // KPIs arrive as percentages (0 to 100); the loss split works on fractions, with a
             // null KPI counted as 0.
             var qualityDec = (Quality ?? 0) / 100;
-            var pefDec = (Performance ?? 0) / 100;
+            var perfDec = (Performance ?? 0) / 100;
             var avaDec = (Availability ?? 0) / 100;
             // Losses cascade, so each loss is taken only from what survived the previous stage.
             // With A=90, P=80, Q=95: availability loss 10, performance loss 0.2*0.9*100 = 18,
             // quality loss 0.05*0.8*0.9*100 = 3.6. Together with OEE 68.4 they sum to 100.
             AvailabilityLossPerc = 100 * (1 - avaDec);
             AvailabilityLossInHours = oee?.AvailabilityLossInHours ?? 0;
-            PerformanceLossPerc = 100 * (1 - pefDec) * avaDec;
-            QualityLossPerc = 100 * (1 - qualityDec) * pefDec * avaDec;
+            PerformanceLossPerc = 100 * (1 - perfDec) * avaDec;
+            QualityLossPerc = 100 * (1 - qualityDec) * perfDec * avaDec;
             RunTimeInHours = oee?.RunTimeInHours ?? 0;
             // A null Availability compares as false, so a missing KPI takes the below-goal colour.
             AvailabilityColor = Entity.Color.GetValueColorComparedToGoal(Availability >= AvailabilityGoal);
@@ -89,7 +87,7 @@ namespace BRATAFEN.BL.Reports.DataSource {
 
             // Downtime entries of all periods are concatenated, not grouped, so one downtime type
             // can appear once per period.
-            var d = list.SelectMany(dtt => dtt.DTTypes ?? new List<DowntimeTypeStat>()).ToList();
+            var dtTypes = list.SelectMany(dtt => dtt.DTTypes ?? new List<DowntimeTypeStat>()).ToList();
             // KPIs are averaged weighted by planned minutes, so a long period counts more than a
             // short one. OEE and the losses are then rebuilt from these averages rather than
             // averaged themselves.
@@ -97,9 +95,8 @@ namespace BRATAFEN.BL.Reports.DataSource {
             var performance = list.AverageKpiWeightedBy(p => p.Performance, oee => oee.PlanProdTimeInMins).GetValueOrDefault();
             var availability = list.AverageKpiWeightedBy(p => p.Availability, oee => oee.PlanProdTimeInMins).GetValueOrDefault();
             var qualityDec = quality / 100;
-            var pefDec = performance / 100;
+            var perfDec = performance / 100;
             var avaDec = availability / 100;
-            var dtDecimalTotal = d?.SumTimeSpans(dtt => dtt.DowntimeTime) ?? TimeSpan.Zero;
             var planProdTimeInHours_New = list.Sum(p => p.PlanProdTimeInHours);
             // Adds the per-day time of each period's production place. It is multiplied below by
             // the first period's day count only.
@@ -111,7 +108,7 @@ namespace BRATAFEN.BL.Reports.DataSource {
             newAggregateModel.PeriodTypeName = firstModel.PeriodTypeName;
             newAggregateModel.PeriodStart = firstModel.PeriodStart;
             newAggregateModel.PeriodEnd = lastModel.PeriodEnd;
-            newAggregateModel.DTTypes = d;
+            newAggregateModel.DTTypes = dtTypes;
             // Times and amounts add up across periods. Goals and KPIs are weighted averages
             // instead.
             newAggregateModel.PlanProdTimeInMins = list.Sum(p => p.PlanProdTimeInMins);
@@ -122,12 +119,12 @@ namespace BRATAFEN.BL.Reports.DataSource {
             newAggregateModel.Quality = quality;
             newAggregateModel.Performance = performance;
             newAggregateModel.Availability = availability;
-            newAggregateModel.OEE = 100 * avaDec * pefDec * qualityDec;
+            newAggregateModel.OEE = 100 * avaDec * perfDec * qualityDec;
             newAggregateModel.ProductionTimeOutsideOrdersInHours = list.Sum(p => p.ProductionTimeOutsideOrdersInHours);
             newAggregateModel.AvailabilityLossPerc = 100 * (1 - avaDec);
             newAggregateModel.AvailabilityLossInHours = list.Sum(p => p.AvailabilityLossInHours);
-            newAggregateModel.QualityLossPerc = 100 * (1 - qualityDec) * pefDec * avaDec;
-            newAggregateModel.PerformanceLossPerc = 100 * (1 - pefDec) * avaDec;
+            newAggregateModel.QualityLossPerc = 100 * (1 - qualityDec) * perfDec * avaDec;
+            newAggregateModel.PerformanceLossPerc = 100 * (1 - perfDec) * avaDec;
             newAggregateModel.RunTimeInHours = list.Sum(p => p.RunTimeInHours);
             newAggregateModel.ProductionTimeInHours = list.Sum(p => p.ProductionTimeInHours);
             newAggregateModel.ProductionTimeOutsideScheduleInHours = list.Sum(p => p.ProductionTimeOutsideScheduleInHours);
@@ -185,7 +182,7 @@ namespace BRATAFEN.BL.Reports.DataSource {
         /// which is the case for aggregate instances.
         /// </summary>
         public int Get_Id() {
-            return ((IMachineFilterable)ppSrc).Get_Id();
+            return ppSrc.Get_Id();
         }
     }
 }

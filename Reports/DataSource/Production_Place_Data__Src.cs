@@ -110,15 +110,9 @@ namespace BRATAFEN.BL.Reports.DataSource
         /// production time, speed and orders. Downtime periods are added only if their start is not
         /// already known.
         /// </summary>
-        internal List<Periodic_Data__Src> GetPeriodicDataList(List<PeriodicData<Oee>> oeeData, List<PeriodicData<List<DowntimeTypeStat>>> dtoData, 
-            List<PeriodicData<RealProductionTime>> prodTimeData, List<PeriodicData<Speed>> speedData,  List<PeriodicData<OrderHistoryStat>> orderData)
+        internal List<Periodic_Data__Src> GetPeriodicDataList(List<PeriodicData<Oee>> periodicOEEs, List<PeriodicData<List<DowntimeTypeStat>>> periodicDTTypes, 
+            List<PeriodicData<RealProductionTime>> periodicProdTimes, List<PeriodicData<Speed>> periodicSpeeds,  List<PeriodicData<OrderHistoryStat>> periodicOrders)
         {
-            var periodicOEEs   = oeeData;
-            var periodicDTTypes = dtoData;
-            var periodicProdTimes = prodTimeData;
-            var periodicSpeeds = speedData;
-            var periodicOrders = orderData;
-
             // Union removes duplicates only when start, end and name are all equal. Two series
             // with the same start but a different end or name give two items that share the same
             // data.
@@ -188,7 +182,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         /// </summary>
         internal double GetProductionDtoTime()
         {
-            return PP_Losses_Data?.PP_DTType_Data?.Where(dtt => dtt.PP_DTType_Group_Losstype_Id == 0)
+            return PP_Losses_Data?.PP_DTType_Data?.Where(dtt => dtt.PP_DTType_Group_Losstype_Id == (int)LossType.None)
                 .Sum(dtt => dtt.PP_DTType_TotalDuration_h) ?? 0;
         }
         
@@ -233,7 +227,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         /// </summary>
         public List<PP_Losses_Chart_Data__Src> PP_Losses_Chart_Data =>
             singleDataSource
-                .GetAllDttGroupsForChart(GetDowntimeTypes()?.Where(t => t.LossType != 0).ToList(),
+                .GetAllDttGroupsForChart(GetDowntimeTypes()?.Where(t => t.LossType != LossType.None).ToList(),
                     GetRealProductionTime()?.RealProductionTimeInHours,
                     (name, duration, color) => new PP_Losses_Chart_Data__Src(name, duration, color))?
                 .Where(d => d.PP_DTtype_Group_Duration_hr > 0)?.ToList()

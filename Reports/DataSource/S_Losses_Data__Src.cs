@@ -40,7 +40,7 @@ namespace BRATAFEN.BL.Reports.DataSource
     /// Weighted by planned production time and turned from percent into a fraction. When there is
     /// no result, it falls back to 0, which drives the derived loss percent to its maximum.
     /// </summary>
-    private double Perfomance =>
+    private double Performance =>
       (OeeData.AverageKpiWeightedBy(oee => oee.Performance, oee => oee.PlanProdTimeInSeconds) ?? 0) / 100;
 
     private double Quality =>
@@ -85,7 +85,7 @@ namespace BRATAFEN.BL.Reports.DataSource
     /// example, with A=0.9 and P=0.8 this gives 100*0.2*0.9 = 18.
     /// </summary>
     public double S_Perfomance_Loss_Time_perc =>
-      100 * (1 - Perfomance) * Availability;
+      100 * (1 - Performance) * Availability;
 
     public double S_Quality_Loss_Time_hr =>
       OeeData.Count <= 0
@@ -98,7 +98,7 @@ namespace BRATAFEN.BL.Reports.DataSource
     /// 31.6, leaving an OEE of 68.4.
     /// </summary>
     public double S_Quality_Loss_Time_perc =>
-      100 * (1 - Quality) * Availability * Perfomance;
+      100 * (1 - Quality) * Availability * Performance;
 
     public double S_Planned_Production_Time_hr =>
       OeeData.Count <= 0

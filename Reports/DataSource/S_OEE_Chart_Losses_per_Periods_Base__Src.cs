@@ -30,11 +30,11 @@ namespace BRATAFEN.BL.Reports.DataSource
 
             // Only downtime-kind entries count here, so other loss types are never mixed into the
             // two downtime totals.
-            var dttypesDirt = dttypesByPeriod?.Where(dttype => dttype.LossType == LossType.Downtime).ToList();
+            var downtimeDttypes = dttypesByPeriod?.Where(dttype => dttype.LossType == LossType.Downtime).ToList();
             // Direct and indirect split on the Direct flag, so every downtime entry lands in
             // exactly one total.
-            directDowntime = dttypesDirt?.Where(dttype => dttype.Direct).SumTimeSpans(dtt => dtt.DowntimeTime) ?? TimeSpan.Zero;
-            indirectDowntime = dttypesDirt?.Where(dttype => !dttype.Direct).SumTimeSpans(dtt => dtt.DowntimeTime) ?? TimeSpan.Zero;
+            directDowntime = downtimeDttypes?.Where(dttype => dttype.Direct).SumTimeSpans(dtt => dtt.DowntimeTime) ?? TimeSpan.Zero;
+            indirectDowntime = downtimeDttypes?.Where(dttype => !dttype.Direct).SumTimeSpans(dtt => dtt.DowntimeTime) ?? TimeSpan.Zero;
 
             speedLoss = oeeData.PerformanceLossSpan;
             qualityLoss = oeeData.QualityLossSpan;

@@ -20,7 +20,7 @@ namespace BRATAFEN.BL.Reports.DataSource
         /// </summary>
         public string S_Scrap_Color
         {
-            get { return S_Scrap_Id != -1 ? "#63C3D1" : "#E87C28"; }
+            get { return S_Scrap_Id != ScrapStat.AutoScrappedTypeId ? "#63C3D1" : "#E87C28"; }
         }
     }
 }

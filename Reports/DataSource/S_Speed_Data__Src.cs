@@ -28,9 +28,9 @@ namespace BRATAFEN.BL.Reports.DataSource {
                 var speeds = summarySrc.GetSpeeds();
                 var count = speeds?.Count() ?? 0;
                 // value = count == 1 ? get first : count is even ? former part of average : middle element
-                var item = count == 1 ? count - 1 : count % 2 == 0 ? count / 2 - 1 : count / 2;
+                var index = count == 1 ? count - 1 : count % 2 == 0 ? count / 2 - 1 : count / 2;
                 // count <= 0 returns 0 before ElementAt can run on an empty sequence.
-                return count <= 0 ? 0 : speeds?.OrderBy(s => s.SpeedInSecs).ElementAt(item).SpeedInSecs;
+                return count <= 0 ? 0 : speeds?.OrderBy(s => s.SpeedInSecs).ElementAt(index).SpeedInSecs;
             }
         }
 
@@ -39,10 +39,10 @@ namespace BRATAFEN.BL.Reports.DataSource {
                 var speeds = summarySrc.GetSpeeds();
                 var count = speeds?.Count() ?? 0;
                 // value = count == 1 ? get first : count is even ? former part of average : middle element
-                var item = count == 1 ? count - 1 : count % 2 == 0 ? count / 2 - 1 : count / 2;
+                var index = count == 1 ? count - 1 : count % 2 == 0 ? count / 2 - 1 : count / 2;
                 // Same index rule as the seconds median, ordered by the default unit value
                 // instead.
-                return count <= 0 ? 0 : speeds?.OrderBy(s => s.SpeedInDefaultUnits).ElementAt(item).SpeedInDefaultUnits;
+                return count <= 0 ? 0 : speeds?.OrderBy(s => s.SpeedInDefaultUnits).ElementAt(index).SpeedInDefaultUnits;
             }
         }
 
@@ -62,10 +62,10 @@ namespace BRATAFEN.BL.Reports.DataSource {
                 var produced = summarySrc?.GetOeeAmount()?.Sum(a => a.TotalProducedAmount) ?? 0;
                 // The average cycle time less the goal, each 0 when missing; a negative result is
                 // clamped to 0 below.
-                var goalCycleTime = (S_Average_Cycle_Time ?? 0) - (S_Goal_Cycle_Time ?? 0);
+                var cycleTimeAboveGoal = (S_Average_Cycle_Time ?? 0) - (S_Goal_Cycle_Time ?? 0);
                 // Divides by the produced amount in OEE time; zero produced goes through
                 // SafeDivisionWhenZero.
-                var res = goalCycleTime.SafeDivisionWhenZero(produced);
+                var res = cycleTimeAboveGoal.SafeDivisionWhenZero(produced);
                 return res < 0 ? 0 : res;
             }
         }

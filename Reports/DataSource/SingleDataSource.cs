@@ -61,12 +61,11 @@ namespace BRATAFEN.BL.Reports.DataSource
         public Entity.Settings Settings => Selection?.Settings;
         public bool Is17aReport => Selection?.Specification?.Id == 4147;
 
-        // System settings (default amount unit, units on operator stations): nothing in this
-        // fragment stores them, so the host sets them.
+        // System settings (default amount unit, units on operator stations): the host sets them.
         public string SystemAmountUnit { get; set; }
         public bool IsUnitDesignationUsed { get; set; }
 
-        // Nothing in this fragment holds a customer logo.
+        // No customer logo is stored.
         public Stream CustomerLogo => null;
 
         #region ASL requests

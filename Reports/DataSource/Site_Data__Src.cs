@@ -38,10 +38,9 @@ namespace BRATAFEN.BL.Reports.DataSource
         public Site_OEE_Data__Src Site_OEE_Data { get { return new Site_OEE_Data__Src(this); } }
         public Site_Losses_Data__Src Site_Losses_Data { get { return new Site_Losses_Data__Src(this); } }     
         /// <summary>
-        /// Falls back to looking up the site by id when no name is set; the cast assumes the lookup
-        /// returns a FactoryNode.
+        /// Falls back to looking up the site by id when no name is set.
         /// </summary>
-        public string Site_Name { get { return Name ?? ((FactoryNode)singleDataSource.GetSiteById(Get_Id())).Name; } }
+        public string Site_Name { get { return Name ?? singleDataSource.GetSiteById(Get_Id()).Name; } }
         public string Site_Color { get { return MachineColor; } }
         public bool IsUnitDesignationUsed { get { return singleDataSource.IsUnitDesignationUsed; } }
         public Site_Produced_Amount_Distribution__Src Site_Produced_Amount_Distribution { get { return new Site_Produced_Amount_Distribution__Src(this); } }

@@ -229,11 +229,10 @@ namespace BRATAFEN.BL.Reports.DataSource
             // shares are relative to the whole plant.
             var plannedProductionTime = GetOee()?.Sum(oee => oee.PlanProdTimeInSeconds) ?? 0;
             // One entry per downtime type, longest total downtime first.
-            var data = dttypes.GroupBy(dtt => dtt.DTTypeId)
+            return dttypes.GroupBy(dtt => dtt.DTTypeId)
                 .Select(dtt => new S_DTType_Data__Src(dtt.Key, dttypes, plannedProductionTime))
                 .OrderByDescending(dt => dt.S_Downtime_Duration_min)
                 .ToList();
-            return data;
         }
 
         internal List<S_DTType_Data__Src> GetAvailabilityDtTypesData(List<DowntimeTypeStat> dtTypes = null)
@@ -313,12 +312,10 @@ namespace BRATAFEN.BL.Reports.DataSource
                 // Before this, the data is reduced to one entry per operator station and scrap
                 // type, keeping the first, so a station repeated under one type is not added
                 // twice. Then one row per scrap type, highest scrapped amount first.
-                var data_2 = wideData.GroupBy(scrap => scrap.ScrapType_Id)
+                return wideData.GroupBy(scrap => scrap.ScrapType_Id)
                     .Select(CreateScrapTypeData)
                     .OrderByDescending(s => s.S_ScrapType_Scrapped_Amount)
                     .ToList();
-
-                return data_2;
             }
         }
 
@@ -330,9 +327,9 @@ namespace BRATAFEN.BL.Reports.DataSource
                 // Chart order: all real scrap types keep their amount order, and the entry with id
                 // -1 is always moved to the end. An unavailable scrap list gives an empty list
                 // instead of null.
-                var data = scraptypes?.Where(s => s.S_ScrapType_Id != -1)
+                var data = scraptypes?.Where(s => s.S_ScrapType_Id != ScrapStat.AutoScrappedTypeId)
                                      .Select(s => new S_ScrapType_Chart_Data__Src(s))
-                                     .Concat(scraptypes?.Where(s => s.S_ScrapType_Id == -1).Select(s => new S_ScrapType_Chart_Data__Src(s)))
+                                     .Concat(scraptypes?.Where(s => s.S_ScrapType_Id == ScrapStat.AutoScrappedTypeId).Select(s => new S_ScrapType_Chart_Data__Src(s)))
                                      .ToList();
 
                 return data ?? new List<S_ScrapType_Chart_Data__Src>();
@@ -453,11 +450,11 @@ namespace BRATAFEN.BL.Reports.DataSource
 
             // Without a name, the translated reject label is used.
             string typeName = scrap_1st_single?.Name
-                                                    ?? singleDataSource.GlobalizationService.Translate("c_RejectAmount");
+                                                    ?? singleDataSource.GlobalizationService.Translate(ScrapStat.AutoScrappedAmount_txt);
 
             //OrderStat shows 'no data even for the Reject' scrap type
             if (scrap_1st_single?.ScrapType_Id == null)
-                typeName = singleDataSource.GlobalizationService.Translate("c_NullScrapType");
+                typeName = singleDataSource.GlobalizationService.Translate(ScrapStat.NonGivenScrappedType_txt);
 
             return new S_ScrapType_Data__Src(scrap_1st_single.ScrapType_Id,
                                              typeName,
