@@ -187,7 +187,7 @@ namespace BRATAFEN.BL.Reports
                     RS_Template.GetCode(record.Description)
                     : nameSplit.FirstOrDefault();
 
-            ReportSpecification specification = new ReportSpecification
+            return new ReportSpecification
             {
                 Id = record.Id,
                 ReportParams = new RS_ReportParamsManager().GetByTemplateId(record.Id)?
@@ -222,8 +222,6 @@ namespace BRATAFEN.BL.Reports
                 MinPeriodLength = TimeSpan.FromSeconds(record.MinPeriodLength??0),
                 AllowedTimePeriods = record.AllowedTimePeriods?.Split(';').Select(periodKey => (SelectionTimePeriods)int.Parse(periodKey)).ToList()
             };
-
-            return specification;
         }
 
         /// <summary>

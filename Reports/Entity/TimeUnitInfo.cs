@@ -16,10 +16,10 @@ namespace BRATAFEN.BL.Reports.Entity
 		{
 			String[] parts = rawData.Split('|');
 
-			Int32 cursor;
-			Unit_Id = parts.Count() > 0 && Int32.TryParse(parts[0], out cursor) ? cursor : 0;
+			Int32 parsed;
+			Unit_Id = parts.Count() > 0 && Int32.TryParse(parts[0], out parsed) ? parsed : 0;
 			Code = parts.Count() > 1 ? parts[1] : null;
-			Coeff = parts.Count() > 2 && Int32.TryParse(parts[2], out cursor) ? cursor : 0;
+			Coeff = parts.Count() > 2 && Int32.TryParse(parts[2], out parsed) ? parsed : 0;
 		}
 	}
 }

@@ -122,25 +122,25 @@ namespace BRATAFEN.BL.Reports.Services
 		/// </summary>
 		internal DateRange GetDayRange (DateTime fromDate, TIMEZONE_ID userTimeZone)
 		{
-			var dateTicks = fromDate.Date.Add (Config.StartTimeOfDay);
+			var dayStart = fromDate.Date.Add (Config.StartTimeOfDay);
 			if (Config.StartTimeOfDay.Hours > 12)
-				dateTicks = dateTicks.AddDays(-1);
+				dayStart = dayStart.AddDays(-1);
 			// End is inclusive, one second before the next day starts.
-			var dateTicksEndDay = dateTicks.AddDays (1).AddSeconds (-1);
+			var dayEnd = dayStart.AddDays (1).AddSeconds (-1);
 			// An end capped at MaxDate is in the user's zone, as ThrowOnTimesOutOfRange expects.
-			if (dateTicksEndDay > Config.MaxDate) {
-				dateTicksEndDay = GetTimezoneDate (Config.MaxDate, userTimeZone);
+			if (dayEnd > Config.MaxDate) {
+				dayEnd = GetTimezoneDate (Config.MaxDate, userTimeZone);
 			}
 			// Start is raised to MinDate only when the day actually overlaps MinDate.
-			if (dateTicks < Config.MinDate && dateTicksEndDay > Config.MinDate) {
-				dateTicks = Config.MinDate;
+			if (dayStart < Config.MinDate && dayEnd > Config.MinDate) {
+				dayStart = Config.MinDate;
 			}
-			if (dateTicks > dateTicksEndDay) {
-				dateTicks = GetTimezoneDate (dateTicks, userTimeZone);
+			if (dayStart > dayEnd) {
+				dayStart = GetTimezoneDate (dayStart, userTimeZone);
 			}
 
-			ThrowOnTimesOutOfRange ($"modified day {fromDate:g}", dateTicks, dateTicksEndDay, userTimeZone);
-			return new DateRange (dateTicks, dateTicksEndDay);
+			ThrowOnTimesOutOfRange ($"modified day {fromDate:g}", dayStart, dayEnd, userTimeZone);
+			return new DateRange (dayStart, dayEnd);
 		}
 
 		/// <summary>
@@ -243,10 +243,10 @@ namespace BRATAFEN.BL.Reports.Services
 		/// </summary>
 		public DateRange GetUserRange (DateTime? fromTime, DateTime? toTime)
 		{
-			DateTime dateTicks = fromTime ?? Config.MinDate;
-			DateTime dateTicksEndDay = toTime ?? Config.MaxDate;
-			ThrowOnTimesOutOfRange ($"{fromTime:g}-{toTime:g}", dateTicks, dateTicksEndDay);
-			return new DateRange (dateTicks, dateTicksEndDay);
+			DateTime start = fromTime ?? Config.MinDate;
+			DateTime end = toTime ?? Config.MaxDate;
+			ThrowOnTimesOutOfRange ($"{fromTime:g}-{toTime:g}", start, end);
+			return new DateRange (start, end);
 		}
 
 		/// <summary>
@@ -255,44 +255,42 @@ namespace BRATAFEN.BL.Reports.Services
 		/// </summary>
 		internal DateRange GetCurrentDay (TIMEZONE_ID userTimeZone)
 		{
-			DateTime dateTicks = Config.MaxDate.Date;
-			dateTicks = dateTicks.Add(Config.StartTimeOfDay);
-			if (dateTicks >= Config.MaxDate) dateTicks = dateTicks.AddDays(-1);
-			DateTime dateTicksEndDay = dateTicks.AddDays(1).AddSeconds(-1);
+			DateTime dayStart = Config.MaxDate.Date;
+			dayStart = dayStart.Add(Config.StartTimeOfDay);
+			if (dayStart >= Config.MaxDate) dayStart = dayStart.AddDays(-1);
+			DateTime dayEnd = dayStart.AddDays(1).AddSeconds(-1);
 
-			if (dateTicksEndDay > Config.MaxDate) {
-				dateTicksEndDay = Config.MaxDate;
+			if (dayEnd > Config.MaxDate) {
+				dayEnd = Config.MaxDate;
 			}
-			if (dateTicks < Config.MinDate && dateTicksEndDay > Config.MinDate) {
-				dateTicks = Config.MinDate;
+			if (dayStart < Config.MinDate && dayEnd > Config.MinDate) {
+				dayStart = Config.MinDate;
 			}
-			dateTicksEndDay = GetTimezoneDate (dateTicksEndDay, userTimeZone);
-			if (dateTicks > dateTicksEndDay) {
-				dateTicks = GetTimezoneDate (dateTicks, userTimeZone);
+			dayEnd = GetTimezoneDate (dayEnd, userTimeZone);
+			if (dayStart > dayEnd) {
+				dayStart = GetTimezoneDate (dayStart, userTimeZone);
 			}
 
-			ThrowOnTimesOutOfRange ($"modified now {Config.MaxDate:g}", dateTicks, dateTicksEndDay, userTimeZone);
-			return new DateRange (dateTicks, dateTicksEndDay);
+			ThrowOnTimesOutOfRange ($"modified now {Config.MaxDate:g}", dayStart, dayEnd, userTimeZone);
+			return new DateRange (dayStart, dayEnd);
 		}
 
 		internal DateRange GetPreviousDay (TIMEZONE_ID userTimeZone)
 		{
 			// Built from the current day's start, so any clamping to MinDate done there carries
 			// over.
-			DateTime tmp = GetCurrentDay (userTimeZone).FromDate.AddDays (-1);
+			DateTime dayStart = GetCurrentDay (userTimeZone).FromDate.AddDays (-1);
+			DateTime dayEnd = dayStart.AddDays (1).AddSeconds (-1);
 
-			DateTime dateTicks = tmp;
-			DateTime dateTicksEndDay = dateTicks.AddDays (1).AddSeconds (-1);
-
-			if (dateTicksEndDay > Config.MaxDate) {
-				dateTicksEndDay = Config.MaxDate;
+			if (dayEnd > Config.MaxDate) {
+				dayEnd = Config.MaxDate;
 			}
-			if (dateTicks < Config.MinDate && dateTicksEndDay > Config.MinDate) {
-				dateTicks = Config.MinDate;
+			if (dayStart < Config.MinDate && dayEnd > Config.MinDate) {
+				dayStart = Config.MinDate;
 			}
 
-			ThrowOnTimesOutOfRange ($"modified yesterday {Config.MaxDate.AddDays (-1)}", dateTicks, dateTicksEndDay);
-			return new DateRange (dateTicks, dateTicksEndDay);
+			ThrowOnTimesOutOfRange ($"modified yesterday {Config.MaxDate.AddDays (-1)}", dayStart, dayEnd);
+			return new DateRange (dayStart, dayEnd);
 		}
 
 		/// <summary>
@@ -329,8 +327,7 @@ namespace BRATAFEN.BL.Reports.Services
 
 			if (daysFromFirstDayOfWeek < 0 || itJustNowFirstDayOfWeek)
 				daysFromFirstDayOfWeek += WEEK_SIZE;
-			DateTime d1 = now.AddDays (-daysFromFirstDayOfWeek);
-			return d1.Date.Add (Config.StartTimeOfWeek);
+			return now.AddDays (-daysFromFirstDayOfWeek).Date.Add (Config.StartTimeOfWeek);
 		}
 
 		public DateRange GetPreviousWeek ()
@@ -350,8 +347,8 @@ namespace BRATAFEN.BL.Reports.Services
 
 		public DateRange GetWeekRange (int year, int weekNumber, TIMEZONE_ID userTimeZone)
 		{
-			DateTime firstJan = new DateTime (year, 1, GUARANTEED_FIRST_DAY_OF_YEAR);
-			int delta = firstJan.DayOfWeek - Config.FirstDayOfWeek;
+			DateTime weekStart = new DateTime (year, 1, GUARANTEED_FIRST_DAY_OF_YEAR);
+			int delta = weekStart.DayOfWeek - Config.FirstDayOfWeek;
 
 			if (delta < 0)
 				delta += WEEK_SIZE;
@@ -359,23 +356,23 @@ namespace BRATAFEN.BL.Reports.Services
 			// The anchor is moved back to the first weekday, then forward whole weeks. With Monday
 			// weeks and 4 January on a Thursday, delta is 3, so week 1 starts on 1 January and
 			// week 2 on 8 January. weekNumber is not bounded, so 0 gives the week before week 1.
-			firstJan = firstJan.AddDays ((weekNumber - 1) * WEEK_SIZE - delta);
-			firstJan = firstJan.Date;
-			firstJan = firstJan.Date.Add (Config.StartTimeOfWeek);
-			DateTime lastJan = firstJan.AddDays (WEEK_SIZE).AddSeconds (-1);
+			weekStart = weekStart.AddDays ((weekNumber - 1) * WEEK_SIZE - delta);
+			weekStart = weekStart.Date;
+			weekStart = weekStart.Date.Add (Config.StartTimeOfWeek);
+			DateTime weekEnd = weekStart.AddDays (WEEK_SIZE).AddSeconds (-1);
 
-			if (lastJan > Config.MaxDate) {
-				lastJan = GetTimezoneDate (Config.MaxDate, userTimeZone);
+			if (weekEnd > Config.MaxDate) {
+				weekEnd = GetTimezoneDate (Config.MaxDate, userTimeZone);
 			}
-			if (firstJan < Config.MinDate && lastJan > Config.MinDate) {
-				firstJan = Config.MinDate;
+			if (weekStart < Config.MinDate && weekEnd > Config.MinDate) {
+				weekStart = Config.MinDate;
 			}
-			if (firstJan > lastJan) {
-				firstJan = GetTimezoneDate (firstJan, userTimeZone);
+			if (weekStart > weekEnd) {
+				weekStart = GetTimezoneDate (weekStart, userTimeZone);
 			}
 
-			ThrowOnTimesOutOfRange ($" year {year}, week {weekNumber}", firstJan, lastJan, userTimeZone);
-			return new DateRange (firstJan, lastJan);
+			ThrowOnTimesOutOfRange ($" year {year}, week {weekNumber}", weekStart, weekEnd, userTimeZone);
+			return new DateRange (weekStart, weekEnd);
 		}
 
 		internal DateRange GetMonthRange (int year, int monthNumber, TIMEZONE_ID userTimeZone)
@@ -443,29 +440,29 @@ namespace BRATAFEN.BL.Reports.Services
 			DateTime endTime,
 			TIMEZONE_ID userTimeZone = "")
 		{
-			var dateTicks = Config.MaxDate;
-			var dateTicks2 = Config.MinDate;
+			var maxDate = Config.MaxDate;
+			var minDate = Config.MinDate;
 			if (!string.IsNullOrEmpty (userTimeZone)) {
-				dateTicks = GetTimezoneDate (dateTicks, userTimeZone);
-				dateTicks2 = GetTimezoneDate (dateTicks2, userTimeZone);
+				maxDate = GetTimezoneDate (maxDate, userTimeZone);
+				minDate = GetTimezoneDate (minDate, userTimeZone);
 				startTime = GetTimezoneDate (startTime, userTimeZone);
 			}
-			if (startTime >= dateTicks2 && endTime <= dateTicks && startTime <= endTime)
+			if (startTime >= minDate && endTime <= maxDate && startTime <= endTime)
 				return;
-			else if (endTime > dateTicks2 && startTime < dateTicks2) {
-				startTime = dateTicks2;
+			else if (endTime > minDate && startTime < minDate) {
+				startTime = minDate;
 				return;
 			}
 
 			// StackFrame(1) is the caller, named in the final message.
 			string methodName = new StackFrame (1).GetMethod ().Name;
-			if (startTime > dateTicks)
+			if (startTime > maxDate)
 				throw new ArgumentOutOfRangeException ("", "c_WrongStartTime");
 
-			if (startTime < dateTicks2 || endTime < dateTicks2)
+			if (startTime < minDate || endTime < minDate)
 				throw new ArgumentOutOfRangeException ("", "c_WrongEndTime");
 
-			throw new ArgumentOutOfRangeException ($"{nameof (DateService)}.{methodName}: {inputParams}" + $" should be between {dateTicks2:g} and {dateTicks:g}");
+			throw new ArgumentOutOfRangeException ($"{nameof (DateService)}.{methodName}: {inputParams}" + $" should be between {minDate:g} and {maxDate:g}");
 		}
 
 		/// <summary>
@@ -512,7 +509,7 @@ namespace BRATAFEN.BL.Reports.Services
 			}
 
 			// Whole days divided by 7, plus 1: ten days after the week-1 start gives "#2".
-			return "#" + ((int)(periodStart - yearWeekStart).TotalDays / 7 + 1).ToString ();
+			return "#" + ((int)(periodStart - yearWeekStart).TotalDays / WEEK_SIZE + 1).ToString ();
 		}
 
 		private string GetMonthPeriodName (DateTime periodStart, bool AssignShortName = false)
@@ -568,12 +565,11 @@ namespace BRATAFEN.BL.Reports.Services
 				case PeriodicSelectionType.Hour:
 					// Hour and Minute names drop the smaller units and use the current culture's
 					// format.
-					DateTime tmp_h = periodStart.Date.AddHours(periodStart.Hour);
-					return tmp_h.ToString();
+					return periodStart.Date.AddHours(periodStart.Hour).ToString();
 				case PeriodicSelectionType.Minute:
-					DateTime tmp_m = periodStart.Date.AddHours(periodStart.Hour);
-					tmp_m = tmp_m.AddMinutes(periodStart.Minute);
-					return tmp_m.ToString();
+					DateTime minuteStart = periodStart.Date.AddHours(periodStart.Hour);
+					minuteStart = minuteStart.AddMinutes(periodStart.Minute);
+					return minuteStart.ToString();
 				default:
 					break;
 			}

@@ -45,9 +45,9 @@ namespace BRATAFEN.BL.Reports.TemplateImportExport
 		{
 			// Layout: a ReportTemplate root holding Version first, then one element per name in
 			// Common.ReportTemplateProperties, then Layout.
-			XmlElement reportTemplateNode = doc.CreateElement("ReportTemplate");
+			XmlElement reportTemplateNode = doc.CreateElement(Common.REPORTTEMPLATE_NODE_NAME);
 
-			XmlElement versionNode = doc.CreateElement("Version");
+			XmlElement versionNode = doc.CreateElement(Common.VERSION);
 			versionNode.InnerText = this.version;
 			reportTemplateNode.AppendChild(versionNode);
 
@@ -63,7 +63,7 @@ namespace BRATAFEN.BL.Reports.TemplateImportExport
 				reportTemplateNode.AppendChild(propertyNode);
 			}
 
-			XmlElement layoutNode = doc.CreateElement("Layout");
+			XmlElement layoutNode = doc.CreateElement(Common.LAYOUT);
 			layoutNode.InnerText = layout.Data;
 			reportTemplateNode.AppendChild(layoutNode);
 

@@ -28,7 +28,7 @@ namespace BRATAFEN.BL.Reports.TemplateImportExport
 		{
 			// Exactly one ReportTemplate element must appear anywhere in the document; none or
 			// several give null.
-			var nodes = doc.GetElementsByTagName("ReportTemplate");
+			var nodes = doc.GetElementsByTagName(Common.REPORTTEMPLATE_NODE_NAME);
 			if (nodes != null && nodes.Count == 1)
 			{
 				return nodes[0];
@@ -50,15 +50,15 @@ namespace BRATAFEN.BL.Reports.TemplateImportExport
 			try
 			{
 				doc.Load(file);
-				XmlNode reportTemplatesNode = GetMainReportTemplateNode(doc);
-				if (reportTemplatesNode == null)
+				XmlNode reportTemplateNode = GetMainReportTemplateNode(doc);
+				if (reportTemplateNode == null)
 				{
 					throw new ImportExportException(IMPORT_INCORRECT_STRUCTURE);
 				}
 				// Every child node becomes an entry keyed by its name. A repeated element name
 				// makes ToDictionary throw, which is reported below as invalid structure.
-				Dictionary<string, string> valuesByTags = reportTemplatesNode.ChildNodes.Cast<XmlNode>().
-					ToDictionary(n => n.Name.ToString(), n => n.InnerText.ToString());
+				Dictionary<string, string> valuesByTags = reportTemplateNode.ChildNodes.Cast<XmlNode>().
+					ToDictionary(n => n.Name, n => n.InnerText);
 				doc = null;
 
 				return new ReportTemplateRawData()

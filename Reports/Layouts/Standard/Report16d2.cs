@@ -123,208 +123,208 @@ public class Report16d2 : LandscapeReport
 		// 
 		// HeaderTImeRangeLabel
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderTImeRangeLabel)).StylePriority.UseFont = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderTImeRangeLabel)).StylePriority.UseForeColor = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderTImeRangeLabel)).StylePriority.UseTextAlignment = false;
+		this.HeaderTImeRangeLabel.StylePriority.UseFont = false;
+		this.HeaderTImeRangeLabel.StylePriority.UseForeColor = false;
+		this.HeaderTImeRangeLabel.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderPrintTime
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderPrintTime)).StylePriority.UseFont = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderPrintTime)).StylePriority.UseForeColor = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderPrintTime)).StylePriority.UseTextAlignment = false;
+		this.HeaderPrintTime.StylePriority.UseFont = false;
+		this.HeaderPrintTime.StylePriority.UseForeColor = false;
+		this.HeaderPrintTime.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderTImeRange
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderTImeRange)).StylePriority.UseTextAlignment = false;
+		this.HeaderTImeRange.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderLine
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderLine)).StylePriority.UseForeColor = false;
+		this.HeaderLine.StylePriority.UseForeColor = false;
 		// 
 		// HeaderReportCode
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderReportCode)).StylePriority.UseTextAlignment = false;
+		this.HeaderReportCode.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderReportName
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderReportName)).StylePriority.UseTextAlignment = false;
+		this.HeaderReportName.StylePriority.UseTextAlignment = false;
 		// 
 		// FooterPageNo
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageNo)).StylePriority.UseBackColor = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageNo)).StylePriority.UseBorderColor = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageNo)).StylePriority.UseBorderDashStyle = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageNo)).StylePriority.UseBorders = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageNo)).StylePriority.UseBorderWidth = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageNo)).StylePriority.UseFont = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageNo)).StylePriority.UsePadding = false;
+		this.FooterPageNo.StylePriority.UseBackColor = false;
+		this.FooterPageNo.StylePriority.UseBorderColor = false;
+		this.FooterPageNo.StylePriority.UseBorderDashStyle = false;
+		this.FooterPageNo.StylePriority.UseBorders = false;
+		this.FooterPageNo.StylePriority.UseBorderWidth = false;
+		this.FooterPageNo.StylePriority.UseFont = false;
+		this.FooterPageNo.StylePriority.UsePadding = false;
 		// 
 		// FooterPageLabel
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageLabel)).StylePriority.UseBackColor = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageLabel)).StylePriority.UseBorderColor = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageLabel)).StylePriority.UseBorderDashStyle = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageLabel)).StylePriority.UseBorders = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageLabel)).StylePriority.UseBorderWidth = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageLabel)).StylePriority.UseFont = false;
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterPageLabel)).StylePriority.UsePadding = false;
+		this.FooterPageLabel.StylePriority.UseBackColor = false;
+		this.FooterPageLabel.StylePriority.UseBorderColor = false;
+		this.FooterPageLabel.StylePriority.UseBorderDashStyle = false;
+		this.FooterPageLabel.StylePriority.UseBorders = false;
+		this.FooterPageLabel.StylePriority.UseBorderWidth = false;
+		this.FooterPageLabel.StylePriority.UseFont = false;
+		this.FooterPageLabel.StylePriority.UsePadding = false;
 		// 
 		// FooterSolvilioLogo
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterSolvilioLogo)).StylePriority.UseBackColor = false;
+		this.FooterSolvilioLogo.StylePriority.UseBackColor = false;
 		// 
 		// FooterLine
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.FooterLine)).StylePriority.UseForeColor = false;
+		this.FooterLine.StylePriority.UseForeColor = false;
 		// 
 		// PageHeaderLine
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.PageHeaderLine)).StylePriority.UseForeColor = false;
+		this.PageHeaderLine.StylePriority.UseForeColor = false;
 		// 
 		// PageTimeRange
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.PageTimeRange)).StylePriority.UseTextAlignment = false;
+		this.PageTimeRange.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderOperatorStationSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderOperatorStationSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderOperatorStationSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderProdPlaceSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderProdPlaceSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderProdPlaceSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderDttypeSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderDttypeSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderDttypeSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderTeamSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderTeamSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderTeamSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderOrderSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderOrderSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderOrderSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderArticleSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderArticleSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderArticleSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderDepartmentSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderDepartmentSelection)).LocationFloat = new DevExpress.Utils.PointFloat(353.3675F, 0.0004844666F);
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderDepartmentSelection)).SizeF = new System.Drawing.SizeF(2238.273F, 50.00006F);
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderDepartmentSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderDepartmentSelection.LocationFloat = new DevExpress.Utils.PointFloat(353.3675F, 0.0004844666F);
+		this.HeaderDepartmentSelection.SizeF = new System.Drawing.SizeF(2238.273F, 50.00006F);
+		this.HeaderDepartmentSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderTaskSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderTaskSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderTaskSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// HeaderDttypeGroupSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderDttypeGroupSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderDttypeGroupSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// panelDepartment
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.panelDepartment)).SizeF = new System.Drawing.SizeF(2591.64F, 49.99994F);
+		this.panelDepartment.SizeF = new System.Drawing.SizeF(2591.64F, 49.99994F);
 		// 
 		// HeaderSiteSelection
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.HeaderSiteSelection)).StylePriority.UseTextAlignment = false;
+		this.HeaderSiteSelection.StylePriority.UseTextAlignment = false;
 		// 
 		// Detail
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.Detail)).HeightF = 100F;
-		((DevExpress.XtraReports.UI.XRControl)(this.Detail)).Name = "Detail";
+		this.Detail.HeightF = 100F;
+		this.Detail.Name = "Detail";
 		// 
 		// TopMargin
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.TopMargin)).HeightF = 100F;
-		((DevExpress.XtraReports.UI.XRControl)(this.TopMargin)).Name = "TopMargin";
+		this.TopMargin.HeightF = 100F;
+		this.TopMargin.Name = "TopMargin";
 		// 
 		// BottomMargin
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.BottomMargin)).HeightF = 100F;
-		((DevExpress.XtraReports.UI.XRControl)(this.BottomMargin)).Name = "BottomMargin";
+		this.BottomMargin.HeightF = 100F;
+		this.BottomMargin.Name = "BottomMargin";
 		// 
 		// DetailReport
 		// 
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport)).Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+		this.DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail1,
             this.DetailReport1});
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport)).DataMember = "Operator_Station_Data";
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport)).DataSource = this.dataSource;
-		((DevExpress.XtraReports.UI.XRControl)(this.DetailReport)).Dpi = 254F;
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport)).FilterString = "[OS_Top10ScrapsByArticleAndPath_Chart_Data][[OS_ScrapsByArticle_Path] = \'2. Indir" +
+		this.DetailReport.DataMember = "Operator_Station_Data";
+		this.DetailReport.DataSource = this.dataSource;
+		this.DetailReport.Dpi = 254F;
+		this.DetailReport.FilterString = "[OS_Top10ScrapsByArticleAndPath_Chart_Data][[OS_ScrapsByArticle_Path] = \'2. Indir" +
 			"ect scrap\']";
 		this.DetailReport.Level = 0;
-		((DevExpress.XtraReports.UI.XRControl)(this.DetailReport)).Name = "DetailReport";
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport)).ReportPrintOptions.PrintOnEmptyDataSource = false;
+		this.DetailReport.Name = "DetailReport";
+		this.DetailReport.ReportPrintOptions.PrintOnEmptyDataSource = false;
 		// 
 		// Detail1
 		// 
 		this.Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrLabel1,
             this.xrLabel2});
-		((DevExpress.XtraReports.UI.XRControl)(this.Detail1)).Dpi = 254F;
-		((DevExpress.XtraReports.UI.XRControl)(this.Detail1)).HeightF = 66.14584F;
-		((DevExpress.XtraReports.UI.XRControl)(this.Detail1)).Name = "Detail1";
-		((DevExpress.XtraReports.UI.Band)(this.Detail1)).PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+		this.Detail1.Dpi = 254F;
+		this.Detail1.HeightF = 66.14584F;
+		this.Detail1.Name = "Detail1";
+		this.Detail1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
 		this.Detail1.SortFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("CustomSortOrder", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 		// 
 		// xrLabel1
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel1)).Dpi = 254F;
+		this.xrLabel1.Dpi = 254F;
 		this.xrLabel1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[OS_OperatorStation_Name]")});
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel1)).LocationFloat = new DevExpress.Utils.PointFloat(500.1659F, 0F);
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel1)).Name = "xrLabel1";
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel1)).Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel1)).SizeF = new System.Drawing.SizeF(706.4375F, 58.42F);
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel1)).StyleName = "MainBigFont";
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel1)).Text = "xrLabel1";
+		this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(500.1659F, 0F);
+		this.xrLabel1.Name = "xrLabel1";
+		this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+		this.xrLabel1.SizeF = new System.Drawing.SizeF(706.4375F, 58.42F);
+		this.xrLabel1.StyleName = "MainBigFont";
+		this.xrLabel1.Text = "xrLabel1";
 		// 
 		// xrLabel2
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel2)).Dpi = 254F;
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel2)).LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel2)).Name = "xrLabel2";
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel2)).Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel2)).SizeF = new System.Drawing.SizeF(500.1659F, 58.42F);
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel2)).StyleName = "MainBigBoldFont";
-		((DevExpress.XtraReports.UI.XRControl)(this.xrLabel2)).Text = "c_OperatorStation";
+		this.xrLabel2.Dpi = 254F;
+		this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+		this.xrLabel2.Name = "xrLabel2";
+		this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+		this.xrLabel2.SizeF = new System.Drawing.SizeF(500.1659F, 58.42F);
+		this.xrLabel2.StyleName = "MainBigBoldFont";
+		this.xrLabel2.Text = "c_OperatorStation";
 		// 
 		// DetailReport1
 		// 
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport1)).Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+		this.DetailReport1.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail2,
             this.GroupFooter1});
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport1)).DataMember = "Operator_Station_Data.OS_Top10ScrapsByArticleAndPath_Chart_Data";
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport1)).DataSource = this.dataSource;
-		((DevExpress.XtraReports.UI.XRControl)(this.DetailReport1)).Dpi = 254F;
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport1)).FilterString = "[OS_ScrapsByArticle_Path] = \'2. Indirect scrap\'";
+		this.DetailReport1.DataMember = "Operator_Station_Data.OS_Top10ScrapsByArticleAndPath_Chart_Data";
+		this.DetailReport1.DataSource = this.dataSource;
+		this.DetailReport1.Dpi = 254F;
+		this.DetailReport1.FilterString = "[OS_ScrapsByArticle_Path] = \'2. Indirect scrap\'";
 		this.DetailReport1.Level = 0;
-		((DevExpress.XtraReports.UI.XRControl)(this.DetailReport1)).Name = "DetailReport1";
-		((DevExpress.XtraReports.UI.XtraReportBase)(this.DetailReport1)).ReportPrintOptions.PrintOnEmptyDataSource = false;
+		this.DetailReport1.Name = "DetailReport1";
+		this.DetailReport1.ReportPrintOptions.PrintOnEmptyDataSource = false;
 		// 
 		// Detail2
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.Detail2)).Dpi = 254F;
-		((DevExpress.XtraReports.UI.XRControl)(this.Detail2)).HeightF = 0F;
-		((DevExpress.XtraReports.UI.XRControl)(this.Detail2)).Name = "Detail2";
+		this.Detail2.Dpi = 254F;
+		this.Detail2.HeightF = 0F;
+		this.Detail2.Name = "Detail2";
 		// 
 		// GroupFooter1
 		// 
 		this.GroupFooter1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.scrapChart});
-		((DevExpress.XtraReports.UI.XRControl)(this.GroupFooter1)).Dpi = 254F;
-		((DevExpress.XtraReports.UI.XRControl)(this.GroupFooter1)).HeightF = 1166.813F;
-		((DevExpress.XtraReports.UI.XRControl)(this.GroupFooter1)).Name = "GroupFooter1";
+		this.GroupFooter1.Dpi = 254F;
+		this.GroupFooter1.HeightF = 1166.813F;
+		this.GroupFooter1.Name = "GroupFooter1";
 		// 
 		// scrapChart
 		// 
-		((DevExpress.XtraReports.UI.XRControl)(this.scrapChart)).BorderColor = System.Drawing.Color.Black;
-		((DevExpress.XtraReports.UI.XRControl)(this.scrapChart)).Borders = DevExpress.XtraPrinting.BorderSide.None;
+		this.scrapChart.BorderColor = System.Drawing.Color.Black;
+		this.scrapChart.Borders = DevExpress.XtraPrinting.BorderSide.None;
 		this.scrapChart.DataMember = "Operator_Station_Data.OS_Top10ScrapsByArticleAndPath_Chart_Data";
 		this.scrapChart.DataSource = this.dataSource;
 		xyDiagram1.AxisX.Color = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(61)))), ((int)(((byte)(68)))));
@@ -371,12 +371,12 @@ public class Report16d2 : LandscapeReport
             secondaryAxisY1,
             secondaryAxisY2});
 		this.scrapChart.Diagram = xyDiagram1;
-		((DevExpress.XtraReports.UI.XRControl)(this.scrapChart)).Dpi = 254F;
+		this.scrapChart.Dpi = 254F;
 		this.scrapChart.Legend.Name = "Default Legend";
 		this.scrapChart.Legend.TextColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(61)))), ((int)(((byte)(68)))));
 		this.scrapChart.Legend.Visibility = DevExpress.Utils.DefaultBoolean.False;
-		((DevExpress.XtraReports.UI.XRControl)(this.scrapChart)).LocationFloat = new DevExpress.Utils.PointFloat(0.6004155F, 0F);
-		((DevExpress.XtraReports.UI.XRControl)(this.scrapChart)).Name = "scrapChart";
+		this.scrapChart.LocationFloat = new DevExpress.Utils.PointFloat(0.6004155F, 0F);
+		this.scrapChart.Name = "scrapChart";
 		series1.ArgumentDataMember = "OS_ScrapsByArticle_ProductNo";
 		sideBySideBarSeriesLabel1.Position = DevExpress.XtraCharts.BarSeriesLabelPosition.TopInside;
 		series1.Label = sideBySideBarSeriesLabel1;
@@ -422,7 +422,7 @@ public class Report16d2 : LandscapeReport
         series1,
         series2,
         series3};
-		((DevExpress.XtraReports.UI.XRControl)(this.scrapChart)).SizeF = new System.Drawing.SizeF(2619.4F, 1129.771F);
+		this.scrapChart.SizeF = new System.Drawing.SizeF(2619.4F, 1129.771F);
 		// 
 		// Report16d2
 		// 
