@@ -29,56 +29,56 @@ namespace DevExpress.XtraPrinting
             var offsets = new List<long>();
             int objectCount = 4 + 2 * pages.Count;
 
-            Ascii(buffer, "%PDF-1.4\n%\xE2\xE3\xCF\xD3\n");
+            WriteLatin1(buffer, "%PDF-1.4\n%\xE2\xE3\xCF\xD3\n");
 
             var kids = new StringBuilder();
             for (int i = 0; i < pages.Count; i++) kids.Append(5 + 2 * i).Append(" 0 R ");
 
             BeginObject(buffer, offsets, 1);
-            Ascii(buffer, "<< /Type /Catalog /Pages 2 0 R >>\nendobj\n");
+            WriteLatin1(buffer, "<< /Type /Catalog /Pages 2 0 R >>\nendobj\n");
             BeginObject(buffer, offsets, 2);
-            Ascii(buffer, "<< /Type /Pages /Kids [ " + kids + "] /Count " + pages.Count + " >>\nendobj\n");
+            WriteLatin1(buffer, "<< /Type /Pages /Kids [ " + kids + "] /Count " + pages.Count + " >>\nendobj\n");
             BeginObject(buffer, offsets, 3);
-            Ascii(buffer, "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>\nendobj\n");
+            WriteLatin1(buffer, "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>\nendobj\n");
             BeginObject(buffer, offsets, 4);
-            Ascii(buffer, "<< /Title ");
+            WriteLatin1(buffer, "<< /Title ");
             InfoString(buffer, info?.Title);
-            Ascii(buffer, " /Author ");
+            WriteLatin1(buffer, " /Author ");
             InfoString(buffer, info?.Author);
-            Ascii(buffer, " /Producer ");
+            WriteLatin1(buffer, " /Producer ");
             InfoString(buffer, info?.Producer);
-            Ascii(buffer, " >>\nendobj\n");
+            WriteLatin1(buffer, " >>\nendobj\n");
 
             string mediaBox = "[0 0 " + Number(pageWidthPt) + " " + Number(pageHeightPt) + "]";
             for (int i = 0; i < pages.Count; i++)
             {
                 int pageObject = 5 + 2 * i;
                 BeginObject(buffer, offsets, pageObject);
-                Ascii(buffer, "<< /Type /Page /Parent 2 0 R /MediaBox " + mediaBox
+                WriteLatin1(buffer, "<< /Type /Page /Parent 2 0 R /MediaBox " + mediaBox
                     + " /Resources << /Font << /F1 3 0 R >> >> /Contents " + (pageObject + 1) + " 0 R >>\nendobj\n");
 
                 var content = new MemoryStream();
-                Ascii(content, "BT\n/F1 " + Number(FontSize) + " Tf\n" + Number(Leading) + " TL\n"
+                WriteLatin1(content, "BT\n/F1 " + Number(FontSize) + " Tf\n" + Number(Leading) + " TL\n"
                     + Number(Margin) + " " + Number(pageHeightPt - Margin - FontSize) + " Td\n");
                 foreach (var line in pages[i])
                 {
-                    Ascii(content, "(");
+                    WriteLatin1(content, "(");
                     var bytes = WinAnsi(line);
                     content.Write(bytes, 0, bytes.Length);
-                    Ascii(content, ") Tj T*\n");
+                    WriteLatin1(content, ") Tj T*\n");
                 }
-                Ascii(content, "ET\n");
+                WriteLatin1(content, "ET\n");
 
                 BeginObject(buffer, offsets, pageObject + 1);
-                Ascii(buffer, "<< /Length " + content.Length + " >>\nstream\n");
+                WriteLatin1(buffer, "<< /Length " + content.Length + " >>\nstream\n");
                 content.WriteTo(buffer);
-                Ascii(buffer, "\nendstream\nendobj\n");
+                WriteLatin1(buffer, "\nendstream\nendobj\n");
             }
 
             long xref = buffer.Position;
-            Ascii(buffer, "xref\n0 " + (objectCount + 1) + "\n0000000000 65535 f \n");
-            foreach (var offset in offsets) Ascii(buffer, offset.ToString("D10", CultureInfo.InvariantCulture) + " 00000 n \n");
-            Ascii(buffer, "trailer\n<< /Size " + (objectCount + 1) + " /Root 1 0 R /Info 4 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
+            WriteLatin1(buffer, "xref\n0 " + (objectCount + 1) + "\n0000000000 65535 f \n");
+            foreach (var offset in offsets) WriteLatin1(buffer, offset.ToString("D10", CultureInfo.InvariantCulture) + " 00000 n \n");
+            WriteLatin1(buffer, "trailer\n<< /Size " + (objectCount + 1) + " /Root 1 0 R /Info 4 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
 
             buffer.WriteTo(output);
         }
@@ -86,10 +86,10 @@ namespace DevExpress.XtraPrinting
         private static void BeginObject(MemoryStream buffer, List<long> offsets, int number)
         {
             offsets.Add(buffer.Position);
-            Ascii(buffer, number + " 0 obj\n");
+            WriteLatin1(buffer, number + " 0 obj\n");
         }
 
-        private static void Ascii(Stream stream, string text)
+        private static void WriteLatin1(Stream stream, string text)
         {
             // Latin-1: every char here is below 256.
             var bytes = new byte[text.Length];
@@ -118,12 +118,12 @@ namespace DevExpress.XtraPrinting
                     if (c == '(' || c == ')' || c == '\\') escaped.Append('\\');
                     escaped.Append(c < 0x20 ? ' ' : c);
                 }
-                Ascii(stream, escaped.Append(')').ToString());
+                WriteLatin1(stream, escaped.Append(')').ToString());
                 return;
             }
             var hex = new StringBuilder("<FEFF");
             foreach (char c in text) hex.Append(((int)c).ToString("X4", CultureInfo.InvariantCulture));
-            Ascii(stream, hex.Append('>').ToString());
+            WriteLatin1(stream, hex.Append('>').ToString());
         }
 
         private static readonly Dictionary<char, byte> WinAnsiExtras = new Dictionary<char, byte>

@@ -1,5 +1,4 @@
-// Stand-in for the DevExpress reporting renderer (plain stand-in): DevExpress.Utils, plus the placeholder that makes the
-// DevExpress.XtraReports namespace exist.
+// Stand-in for the DevExpress reporting renderer (plain stand-in): DevExpress.Utils.
 namespace DevExpress.Utils
 {
     /// <summary>
@@ -22,15 +21,5 @@ namespace DevExpress.Utils
     {
         True,
         False
-    }
-}
-
-namespace DevExpress.XtraReports
-{
-    /// <summary>
-    /// Placeholder: the layouts import this namespace but use nothing from it.
-    /// </summary>
-    public static class XtraReportsNamespace
-    {
     }
 }

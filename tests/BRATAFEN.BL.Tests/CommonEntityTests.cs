@@ -166,10 +166,10 @@ namespace BRATAFEN.BL.Tests
             var copy = order.Clone();
             var parameters = order.CloneToOrderParams();
 
-            Assert.Equal(new int?[] { 0, 0, 0, 0, 0, 0, 999 }, new[] { copy.UserId, copy.Flag, copy.First, copy.Second, copy.ProductId, copy.UnitId, copy.Priority });
-            Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, 999 }, new[] { parameters.UserId, parameters.Flag, parameters.First, parameters.Second, parameters.ProductId, parameters.UnitId, parameters.Priority });
+            Assert.Equal(new int?[] { 0, 0, 0, 0, 0, 0, Order.DefaultPriority }, new[] { copy.UserId, copy.Flag, copy.First, copy.Second, copy.ProductId, copy.UnitId, copy.Priority });
+            Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, Order.DefaultPriority }, new[] { parameters.UserId, parameters.Flag, parameters.First, parameters.Second, parameters.ProductId, parameters.UnitId, parameters.Priority });
             Assert.Null(parameters.MasterOrderId);
-            Assert.Equal(999, order.PriorityNoNull);
+            Assert.Equal(Order.DefaultPriority, order.PriorityNoNull);
             Assert.Equal("", order.StartTimeStr);
         }
 

@@ -152,9 +152,9 @@ namespace BRATAFEN.BL.Tests
             // 16a1: the stacked shares of OEE and availability loss per station; the summary weighs
             // the stations' stacks (each its planned time) by planned time, the goal too.
             var stations = new[] { Station1, Station2 }.Select(id => DayOee[id].Single()).ToList();
-            double plan2 = stations.Sum(o => o.PlanProdTimeInHours * o.PlanProdTimeInHours);
+            double squaredPlanSum = stations.Sum(o => o.PlanProdTimeInHours * o.PlanProdTimeInHours);
             yield return new object[] { 4137, "16a1. c_ReportName_4137", stations.SelectMany(o => new[] { Pct2(o.OEE.Value), Pct2(100 - o.Availability.Value) })
-                .Concat(new[] { Pct2(stations.Sum(o => o.PlanProdTimeInHours * o.PlanProdTimeInHours * o.OEE.Value) / plan2), Pct2(Mean(stations, o => o.OEEGoal)) }).ToArray() };
+                .Concat(new[] { Pct2(stations.Sum(o => o.PlanProdTimeInHours * o.PlanProdTimeInHours * o.OEE.Value) / squaredPlanSum), Pct2(Mean(stations, o => o.OEEGoal)) }).ToArray() };
 
             // 16c: C-1's speed loss as a share of its station's planned time.
             yield return new object[] { 4155, "16c. c_ReportName_4155", new[] { LossOrder.ProductNumber,

@@ -21,7 +21,7 @@ namespace BRATAFEN.BL.Tests
             foreach (var m in Members(target.GetType()))
             {
                 i++;
-                var type = Nullable.GetUnderlyingType(Type(m)) ?? Type(m);
+                var type = Nullable.GetUnderlyingType(MemberType(m)) ?? MemberType(m);
                 object v =
                     type == typeof(int) ? i :
                     type == typeof(long) ? (long)i :
@@ -72,9 +72,9 @@ namespace BRATAFEN.BL.Tests
         }
 
         public static object Get(object o, string name) =>
-            (object)o.GetType().GetProperty(name)?.GetValue(o) ?? o.GetType().GetField(name)?.GetValue(o);
+            o.GetType().GetProperty(name)?.GetValue(o) ?? o.GetType().GetField(name)?.GetValue(o);
 
-        private static Type Type(MemberInfo m) => m is PropertyInfo p ? p.PropertyType : ((FieldInfo)m).FieldType;
+        private static Type MemberType(MemberInfo m) => m is PropertyInfo p ? p.PropertyType : ((FieldInfo)m).FieldType;
 
         private static void Set(object o, MemberInfo m, object v)
         {
