@@ -76,8 +76,8 @@ namespace BRATAFEN.BL.Reports.DataSource
             OD_per_PP_Pace = order.PaceInSeconds;
             // The changeover and availability loss are held in seconds, so they are divided by 60
             // to give minutes.
-            OD_per_PP_Changeover_time_min = order.ChangeOverTimeSec / 60;
-            OD_per_PP_Availability_Loss_time_min = order.AvailLoss / 60;
+            OD_per_PP_Changeover_time_min = order.ChangeOverTimeSec / 60d;
+            OD_per_PP_Availability_Loss_time_min = order.AvailLoss / 60d;
 
             OD_per_PP_OEE = order.OEE;
             OD_per_PP_IEE = order.IEE;
@@ -164,10 +164,10 @@ namespace BRATAFEN.BL.Reports.DataSource
             OD_per_PP_Quality_Ratio = order.ApprovedAmountOEE.SafeDivisionWhenZero(order.TotalProducedAmountOEE, 0);
             // The loss values are held in seconds and are shown in hours, for example 7200 gives
             // 2.
-            OD_per_PP_Techical_Availability_Loss_hr = order.TechnicalAvailabilityLoss / 3600;
-            OD_per_PP_Availability_Loss_hr = order.AvailLoss / 3600;
-            OD_per_PP_Performance_Loss_hr = order.PerformanceLoss / 3600;
-            OD_per_PP_Quality_Loss_hr = order.QualityLoss / 3600;
+            OD_per_PP_Techical_Availability_Loss_hr = order.TechnicalAvailabilityLoss / (double)3600;
+            OD_per_PP_Availability_Loss_hr = order.AvailLoss / (double)3600;
+            OD_per_PP_Performance_Loss_hr = order.PerformanceLoss / (double)3600;
+            OD_per_PP_Quality_Loss_hr = order.QualityLoss / (double)3600;
             OD_per_PP_Technical_Availability_Goal = order.TechnicalAvailabilityGoal;
             OD_per_PP_Technical_Availability = order.TechnicalAvailability;
             OD_per_PP_Untyped_Scrapped_Amount = order.AutoScrap;
@@ -178,7 +178,7 @@ namespace BRATAFEN.BL.Reports.DataSource
             OD_per_PP_Typed_Scrapped_Amount_OEE = OD_per_PP_Scrapped_Amount_OEE - OD_per_PP_Untyped_Scrapped_Amount_OEE;
             // Planned time less the three losses, converted from seconds to hours, for example
             // 36000 - 3600 - 1800 - 1800 s gives 8.
-            OD_per_PP_Valid_Production_Time = (order.PlannedTime - order.AvailLoss - order.PerformanceLoss - order.QualityLoss) / 3600;
+            OD_per_PP_Valid_Production_Time = (order.PlannedTime - order.AvailLoss - order.PerformanceLoss - order.QualityLoss) / (double)3600;
 
             // Every custom field is wrapped for the report; the list is null when the order has no
             // custom fields.

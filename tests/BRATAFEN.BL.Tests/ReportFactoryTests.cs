@@ -34,7 +34,7 @@ namespace BRATAFEN.BL.Tests
         private static readonly OrderStat LossOrder = new OrderStat
         {
             ProdPlace_Id = Machine1, OperatorStationId = Station1, OrderId = 5, OrderNumber = "C-1", ProductNumber = "P-9",
-            TotalProducedAmount = 400, SpeedCalcLoss = 2700, AvailLoss = 4620, ChangeOverTimeSec = 1500
+            TotalProducedAmount = 400, SpeedCalcLoss = 2700, AvailLoss = 4650, ChangeOverTimeSec = 1530
         };
         private static readonly (int station, string article, int count, double lossSec) Scrap = (Station2, "P-8", 3, 1260);
 
