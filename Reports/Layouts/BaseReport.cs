@@ -104,6 +104,9 @@ namespace BRATAFEN.BL.Reports.Layouts
         {
             Globalize();
             AssignOnTextChangedForControls();
+            // Regional settings are applied last, after labels are translated and text-changed
+            // handlers are attached, so those handlers already exist when the settings take
+            // effect.
             SetRegionalSettings();
         }
 

@@ -24,15 +24,6 @@ namespace BRATAFEN.BL.Reports.Layouts
             InitializeComponent();
         }
 
-        private void LandscapeReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
-            Globalize();
-            AssignOnTextChangedForControls();
-            // Regional settings are applied last, after labels are translated and text-changed
-            // handlers are attached, so those handlers already exist when the settings take
-            // effect.
-            SetRegionalSettings();
-        }
-
         /// <summary>
         /// Disposes designer components only on explicit disposal.
         /// </summary>
@@ -289,7 +280,6 @@ namespace BRATAFEN.BL.Reports.Layouts
             this.PageWidth = 2970;
             this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] { this.StyleSelectedRow, this.HeaderFontColor, this.MainFont, this.TableHeaderStyle, this.MainBoldFont, this.TableFooterStyle, this.HudgeHeaderFont, this.BigHeaderFont, this.MainMediumBoldFont, this.BorderStyle, this.XSmallMainFont, this.XXSmallMainFont, this.OddRowStyle, this.MainBigBoldFont, this.MainBigFont, this.MainMediumFont, this.NoDataTextStyle, this.ParameterLabelStyle, this.EvenRowStyle });
             this.Version = "18.1";
-            this.BeforePrint += this.LandscapeReport_BeforePrint;
             ((ISupportInitialize)(this.dataSource)).EndInit();
             ((ISupportInitialize)(this)).EndInit();
         }
