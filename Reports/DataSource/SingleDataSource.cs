@@ -279,35 +279,29 @@ namespace BRATAFEN.BL.Reports.DataSource
                 return Service.SplitPeriodIntoDayRanges(range).Values.ToList();
             var from = range.FromDate;
             DateTime start;
-            Func<DateTime, DateTime> next;
             switch (type)
             {
                 case PeriodicSelectionType.Week:
                     start = from.Date.AddDays(-(((int)from.DayOfWeek - (int)Service.Config.FirstDayOfWeek + 7) % 7)).Add(Service.Config.StartTimeOfWeek);
                     start = start > from ? start.AddDays(-7) : start;
-                    next = t => t.AddDays(7);
                     break;
                 case PeriodicSelectionType.Month:
                     start = MonthStart(from);
-                    next = t => t.AddMonths(1);
                     break;
                 case PeriodicSelectionType.Year:
                     start = new DateTime(from.Year, 1, 1);
-                    next = t => t.AddYears(1);
                     break;
                 case PeriodicSelectionType.Hour:
                     start = from.Date.AddHours(from.Hour);
-                    next = t => t.AddHours(1);
                     break;
                 default:
                     start = from.Date.AddHours(from.Hour).AddMinutes(from.Minute);
-                    next = t => t.AddMinutes(1);
                     break;
             }
             var periods = new List<DateRange>();
-            for (var t = start; t <= range.ToDate; t = next(t))
+            for (var t = start; t <= range.ToDate; t = Service.GetNextPeriodStart(type, t))
             {
-                var end = next(t).AddSeconds(-1);
+                var end = Service.GetNextPeriodStart(type, t).AddSeconds(-1);
                 periods.Add(new DateRange(t < from ? from : t, end > range.ToDate ? range.ToDate : end));
             }
             return periods;

@@ -535,20 +535,29 @@ namespace BRATAFEN.BL.Reports.Services
 			while (tmpdt < periodEnd) {
 
 				period_names_list.Add (GetPeriodName (period, tmpdt));
-				if (period == PeriodicSelectionType.Month)
-					tmpdt = tmpdt.AddMonths (1);
-				else if (period == PeriodicSelectionType.Year)
-					tmpdt = tmpdt.AddYears (1);
-				else if (period == PeriodicSelectionType.Shift)
-					tmpdt = tmpdt.AddDays (1);
-				else if (period == PeriodicSelectionType.Hour)
-					tmpdt = tmpdt.AddHours (1);
-				else if (period == PeriodicSelectionType.Minute)
-					tmpdt = tmpdt.AddMinutes (1);
-				else
-					tmpdt = tmpdt.AddDays (WEEK_SIZE);
+				tmpdt = GetNextPeriodStart (period, tmpdt);
 			}
 			return String.Join (", ", period_names_list);
+		}
+
+		/// <summary>
+		/// The start of the period after the one that starts at periodStart: a month, a year, a
+		/// production day for shifts, an hour, a minute or a week.
+		/// </summary>
+		internal DateTime GetNextPeriodStart (PeriodicSelectionType period, DateTime periodStart)
+		{
+			if (period == PeriodicSelectionType.Month)
+				return periodStart.AddMonths (1);
+			else if (period == PeriodicSelectionType.Year)
+				return periodStart.AddYears (1);
+			else if (period == PeriodicSelectionType.Shift)
+				return periodStart.AddDays (1);
+			else if (period == PeriodicSelectionType.Hour)
+				return periodStart.AddHours (1);
+			else if (period == PeriodicSelectionType.Minute)
+				return periodStart.AddMinutes (1);
+			else
+				return periodStart.AddDays (WEEK_SIZE);
 		}
 
 		public string GetPeriodName (PeriodicSelectionType period, DateTime periodStart, bool AssignShortName = false)
